@@ -1,0 +1,63 @@
+using System.Data;
+using Common;
+using Core.BLL_Base;
+using Core.DAL_Base;
+using Core.Log;
+using Models;
+using Server.DataAccess;
+
+namespace Business
+{
+    /// <summary>
+    /// 业务逻辑
+    /// </summary>
+    public class bllGoodsCategory : bllBaseDataDict
+    {
+        public bllGoodsCategory()
+        {
+            _KeyFieldName = tb_GoodsCategory.__KeyName;
+            _SummaryTableName = tb_GoodsCategory.__TableName;
+            _WriteDataLog = true;
+
+            _DAL = new dalGoodsCategory(Loginer.CurrentUser); 
+        }
+
+
+
+        public DataTable SearchBy(string CategoryName, string ParentId, bool resetCurrent)
+        {
+            DataTable resultTable = (_DAL as dalGoodsCategory).SearchBy(CategoryName, ParentId); 
+
+            if (resetCurrent) _SummaryTable = resultTable; 
+            
+            // Defaults are applied to the held summary table, which is the new result only when
+            // resetCurrent is true; otherwise the previous table is touched and the result is
+            // returned as is.
+            SetDefault(_SummaryTable);
+
+            return resultTable;
+        }
+
+
+
+
+
+        #region 重载父类方法
+
+        //导入时回写数据
+        public override void UpdateCacheByImport(DataRow newlyRow)
+        {
+            // The cache table may be absent, in which case the imported row is not written back.
+            DataTable Cache = DataDictCache.Cache.GetCacheTableData(_SummaryTableName);
+            if (Cache != null)
+            {
+                DataRow newRow = Cache.NewRow();
+                // Values are copied into a fresh row of the cache schema, since a row from another
+                // table cannot be added directly.
+                DataConverter.ReplaceDataRowChanges(newlyRow, newRow);
+                Cache.Rows.Add(newRow);
+            }   
+        }       
+#endregion
+    }
+}
