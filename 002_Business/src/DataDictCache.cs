@@ -95,7 +95,7 @@ namespace Business
             if (tableName == tb_Goods.__TableName)
             {
                 //商品档案
-                DataTable dtCache = DataDictCache.Cache.GetCacheTableData("Goods");
+                DataTable dtCache = DataDictCache.Cache.GetCacheTableData(tb_Goods.__TableName);
                 // A null cached table means that dictionary was never loaded, so there is nothing
                 // to refresh in place.
                 if (dtCache != null)

@@ -50,8 +50,8 @@ namespace Core.Log
             return null;
         }
 
-        /// <summary>Adds one tb_Log row by the current user.</summary>
-        public static void Write(string guid, string opType, bool isMaster, string tableName, string keyName, string keyValue, string remark)
+        /// <summary>Adds one tb_Log row by logUser, else by the current user.</summary>
+        public static void Write(string guid, string opType, bool isMaster, string tableName, string keyName, string keyValue, string remark, string logUser = null)
         {
             SqlCommandBase cmd = SqlBuilder.BuildSqlCommandBase("INSERT INTO tb_Log (GUID32,OPType,IsMaster,TableName,KeyFieldName,KeyFieldValue,Remark,LogUser,LogDate) VALUES (@GUID32,@OPType,@IsMaster,@TableName,@KeyFieldName,@KeyFieldValue,@Remark,@LogUser,@LogDate)");
             cmd.AddParam("@GUID32", SqlDbType.NVarChar, guid);
@@ -61,7 +61,7 @@ namespace Core.Log
             cmd.AddParam("@KeyFieldName", SqlDbType.NVarChar, keyName);
             cmd.AddParam("@KeyFieldValue", SqlDbType.NVarChar, keyValue);
             cmd.AddParam("@Remark", SqlDbType.NVarChar, remark);
-            cmd.AddParam("@LogUser", SqlDbType.NVarChar, Loginer.CurrentUser == null ? null : Loginer.CurrentUser.UserID);
+            cmd.AddParam("@LogUser", SqlDbType.NVarChar, logUser ?? (Loginer.CurrentUser == null ? null : Loginer.CurrentUser.UserID));
             cmd.AddParam("@LogDate", SqlDbType.DateTime, DateTime.Now);
             DataProvider.Instance.ExecuteNoQuery(cmd.SqlCommand);
         }
