@@ -1,0 +1,436 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using Business;
+using Common;
+using Core.BLL_Base;
+using Core.Interfaces;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using GridLookUpEdit_MultiAutoSearch;
+
+namespace Library
+{
+    /// <summary>
+    /// 业务单据窗体基类: the documents found (tpSummary) and the open document, its header,
+    /// lines and attachments (tpDetail). The form saves a document itself and then calls base.DoSave.
+    /// </summary>
+    public class frmBaseBusinessForm : frmBaseDataForm, IBusinessSupportable
+    {
+        protected bllBaseBusiness _BLL;
+        /// <summary>Shows UpdateTypeName</summary>
+        protected Label lbStateName;
+
+        public frmBaseBusinessForm()
+        {
+            CreateTabPages();
+            lbStateName = new Label { Name = "lbStateName", AutoSize = true, Dock = DockStyle.Right, ForeColor = Color.Red, Padding = new Padding(0, 6, 10, 0) };
+            gcNavigator.Controls.Add(lbStateName);
+        }
+
+        /// <summary>
+        /// A form that has not set _BLL up itself (the sales documents' Load handlers only call
+        /// base.InitializeForm) gets its business object, grids, lookups and handlers from here,
+        /// found by their names. Then: an empty document, the toolbar, and the documents found.
+        /// </summary>
+        protected override void InitializeForm()
+        {
+            if (_BLL == null)
+            {
+                _BLL = new bllBusiness(Name, Name == "frmBusinessDO" ? -1 : Name == "frmBusinessDR" ? 1 : 0);
+                InitializeByName();
+            }
+            _BLL.GetBusinessByKey("-", true);
+            DoBindingSummaryEditor(_BLL.DataBinder);
+            DoBindingDetailGrid(_BLL.CurrentBusiness);
+            base.InitializeForm();
+            ShowSummary();
+        }
+
+        /// <summary>Lookups of the document forms: cache table, display and value field, then the editors.</summary>
+        private static readonly string[][] Lookups =
+        {
+            new[] { "Trader", "TraderName", "TraderID", "txtCustomer", "txt_CustomerID", "LookUpEditTraderName" },
+            new[] { "Warehouse", "WarehouseName", "WarehouseID", "txtWarehouse", "txt_Warehouse", "LookUpEditWarehouseID" },
+            new[] { "Person", "PersonName", "PersonID", "txtSalesman", "txt_Salesman", "LookUpEditPerson" },
+            new[] { "MyUser", "UserName", "UserID", "txtCreatedBy", "txtAppUser", "LookUpEditAppUser", "LookUpEditCreatedBy" },
+            new[] { "AppFlag", "FlagState", "AppFlag", "LookUpEditFlagApp" },
+        };
+
+        private object GetField(string name)
+        {
+            FieldInfo field = GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            return field == null ? null : field.GetValue(this);
+        }
+
+        /// <summary>Adds the form's method of that name (if it has one) to the event.</summary>
+        private void WireEvent(object target, string eventName, string methodName)
+        {
+            MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            EventInfo evt = target == null ? null : target.GetType().GetEvent(eventName);
+            if (method != null && evt != null) evt.AddEventHandler(target, Delegate.CreateDelegate(evt.EventHandlerType, this, method));
+        }
+
+        private void InitializeByName()
+        {
+            GridView gvSummary = GetField("gvSummary") as GridView;
+            GridView gvDetail = GetField("gvDetail") as GridView;
+            GridControl gcDetail = GetField("gcDetail") as GridControl;
+            _ActiveEditor = GetField("txtCustomer") as Control;
+            BindingSummarySearchPanel(GetField("btnQuery") as SimpleButton, GetField("btnEmpty") as SimpleButton, null, GetField("gcFindGroup") as PanelControl);
+            if (gvSummary != null)
+            {
+                _SummaryView = new DevGridView(gvSummary);
+                gvSummary.FocusedRowChanged += gvSummary_FocusedRowChanged;
+                gvSummary.CustomDrawRowIndicator += GridMovetor.gvDetail_CustomDrawRowIndicator;
+            }
+            if (gvDetail != null && gcDetail != null)
+            {
+                gvDetail.KeyDown += GridMovetor.OnDetailGridViewKeyDown;
+                gvDetail.CustomDrawRowIndicator += GridMovetor.gvDetail_CustomDrawRowIndicator;
+                frmGridCustomize.RegisterGrid(gvDetail);
+                DevStyle.SetGridControlLayout(gcDetail, true);
+                DevStyle.SetDetailGridViewLayout(gvDetail);
+                gcDetail.EmbeddedNavigator.ButtonClick += OnEmbeddedNavigatorButtonClick;
+                WireEvent(gvDetail, "CellValueChanged", "OnCellValueChanged");
+                WireEvent(gvDetail, "ValidatingEditor", "gvDetail_ValidatingEditor");
+                foreach (GridColumn col in gvDetail.Columns)
+                {
+                    if (!(col.ColumnEdit is RepositoryItemCustomGridLookUpEdit)) continue;
+                    WireEvent(col.ColumnEdit, "Validating", "OnStockCode_Validating");
+                    DataBinder.BindingLookupEditDataSource((RepositoryItemLookUpEditBase)col.ColumnEdit,
+                        col.FieldName == "ServiceID" ? DataDictCache.Cache.Service : DataDictCache.Cache.Goods, col.FieldName, col.FieldName);
+                }
+            }
+            WireEvent(GetField("txtConnectedID"), "ButtonClick", "txtConnectedID_ButtonClick");
+            WireEvent(GetField("ucAttachment1"), "OnPostAttachmentData", "ucAttachment1_OnPostAttachmentData");
+            foreach (string[] lookup in Lookups)
+            {
+                DataTable table = (DataTable)typeof(DataDictCache).GetProperty(lookup[0]).GetValue(DataDictCache.Cache, null);
+                for (int i = 3; i < lookup.Length; i++)
+                {
+                    object editor = GetField(lookup[i]);
+                    if (editor is LookUpEditBase) DataBinder.BindingLookupEditDataSource((LookUpEditBase)editor, table, lookup[1], lookup[2]);
+                    else if (editor is RepositoryItemLookUpEditBase) DataBinder.BindingLookupEditDataSource((RepositoryItemLookUpEditBase)editor, table, lookup[1], lookup[2]);
+                }
+            }
+        }
+
+        protected override void InitButtons()
+        {
+            AddButton("btnAdd", 1, false, DoAdd, AddNewImg());
+            AddButton("btnEdit", 2, false, DoEdit, ModifyImg());
+            AddButton("btnDelete", 4, false, DoDelete);
+            AddButton("btnSave", 0, true, DoSave);
+            AddButton("btnCancel", 0, true, DoCancel);
+            AddButton("btnApproval", 8, false, DoApproval);
+            AddButton("btnUNDO", 16, false, DoUNDO);
+            AddButton("btnPrint", 32, false, DoPrint);
+            AddButton("btnPreview", 32, false, DoPreview);
+            AddButton("btnPrintDesign", 32, false, DoPrintDesign);
+            _buttons.AddRange(GetPrintableBarcodeButtons(new List<IButtonInfo>()));
+            GetBarcodeButton();
+            GetImportButton();
+            GetExportableButtons();
+            AddButton("btnPayment", 0, false, delegate { DoPayment(); });
+            AddButton("btnModifyHistory", 0, false, DoShowModifyHistory);
+        }
+
+        public override void GetBarcodeButton()
+        {
+            AddButton("btnBarcode", 1, true, DoBarcode);
+        }
+
+        /// <summary>Importing adds lines to the document being edited.</summary>
+        public override void GetImportButton()
+        {
+            AddButton("btnImport", 1, true, DoImport);
+        }
+
+        #region 单据
+        /// <summary>Runs the search: the form's DoSearchSummary.</summary>
+        public override void ShowSummary()
+        {
+            DoSearchSummary();
+        }
+
+        /// <summary>Searches the documents and binds them; true when any were found.</summary>
+        protected virtual bool DoSearchSummary()
+        {
+            return false;
+        }
+
+        /// <summary>Opens the focused document (an empty one when none is focused).</summary>
+        protected override void LoadFocusedRecord()
+        {
+            DataRow row = GetFocusedSummaryRow();
+            _BLL.GetBusinessByKey(row == null ? "-" : ConvertEx.ToString(row[_BLL.KeyFieldName]), true);
+            DoBindingSummaryEditor(_BLL.DataBinder);
+            DoBindingDetailGrid(_BLL.CurrentBusiness);
+        }
+
+        /// <summary>IBusinessSupportable: opens the document in this form.</summary>
+        public void ShowBusiness(string docNo)
+        {
+            _BLL.GetBusinessByKey(docNo, true);
+            if (_BLL.DataBindRow == null)
+            {
+                Msg.Warning("单据[" + docNo + "]不存在!");
+                return;
+            }
+            UpdateSummaryRow(_BLL.DataBindRow);
+            DoBindingSummaryEditor(_BLL.DataBinder);
+            DoBindingDetailGrid(_BLL.CurrentBusiness);
+            ShowDetailPage();
+        }
+
+        /// <summary>Puts the saved header row into the summary grid (replacing or adding it) and focuses it.</summary>
+        protected void UpdateSummaryRow(DataRow row)
+        {
+            DataTable summary = _SummaryView.DataSource as DataTable;
+            if (summary == null)
+            {
+                summary = row.Table.Clone();
+                _SummaryView.DataSource = summary;
+            }
+            string docNo = ConvertEx.ToString(row[_BLL.KeyFieldName]);
+            DataRow target = null;
+            foreach (DataRow r in summary.Rows)
+                if (r.RowState != DataRowState.Deleted && ConvertEx.ToString(r[_BLL.KeyFieldName]) == docNo) target = r;
+            if (target == null) target = summary.Rows.Add();
+            DataConverter.ReplaceDataRowChanges(row, target);
+            target.AcceptChanges();
+            int rowHandle = LocateFocusedRowHandleByDisplay(docNo);
+            if (rowHandle >= 0) _SummaryView.FocusedRowHandle = rowHandle;
+        }
+
+        /// <summary>The summary grid's row of the document, negative when not there.</summary>
+        public virtual int LocateFocusedRowHandleByDisplay(string docNo)
+        {
+            return _SummaryView.LocateRow(_BLL.KeyFieldName, docNo);
+        }
+
+        private bool IsApproved()
+        {
+            return GetSummaryFieldValue("AppFlag") == "Y";
+        }
+
+        public override void DoAdd(IButtonInfo sender)
+        {
+            _BLL.GetBusinessByKey("-", true);
+            _BLL.NewBusiness();
+            DoBindingSummaryEditor(_BLL.DataBinder);
+            DoBindingDetailGrid(_BLL.CurrentBusiness);
+            SetEditMode(UpdateType.Add);
+            ShowDetailPage();
+        }
+
+        public override void DoEdit(IButtonInfo sender)
+        {
+            AssertFocusedRow();
+            if (IsApproved()) throw new Exception("单据已审核，不能修改!");
+            LoadFocusedRecord();
+            SetEditMode(UpdateType.Modify);
+            ShowDetailPage();
+        }
+
+        public override void DoDelete(IButtonInfo sender)
+        {
+            AssertFocusedRow();
+            if (IsApproved()) throw new Exception("单据已审核，不能删除!");
+            string docNo = GetSummaryFieldValue(_BLL.KeyFieldName);
+            if (!Msg.AskQuestion("确定要删除单据[" + docNo + "]吗？")) return;
+            if (!_BLL.Delete(docNo))
+            {
+                Msg.Warning("删除失败!");
+                return;
+            }
+            DataRow row = GetFocusedSummaryRow();
+            row.Table.Rows.Remove(row);
+            LoadFocusedRecord();
+        }
+
+        /// <summary>What follows the form's own save: back to browsing.</summary>
+        public override void DoSave(IButtonInfo sender)
+        {
+            SetViewMode();
+        }
+
+        public virtual void DoApproval(IButtonInfo sender)
+        {
+            AssertFocusedRow();
+            Msg.ShowInformation(_BLL.ApprovalBusiness(GetFocusedSummaryRow()));
+            LoadFocusedRecord();
+            SetViewMode();
+        }
+
+        /// <summary>反审</summary>
+        public virtual void DoUNDO(IButtonInfo sender)
+        {
+            AssertFocusedRow();
+            Msg.ShowInformation(_BLL.UNDOBusiness(GetFocusedSummaryRow()));
+            LoadFocusedRecord();
+            SetViewMode();
+        }
+
+        public virtual void DoPayment()
+        {
+        }
+
+        /// <summary>The payment dialog's result: pays the focused document.</summary>
+        public void PaymentCallBack(DataRow resultDataRow)
+        {
+            Msg.ShowInformation(_BLL.PaymentBusiness(GetFocusedSummaryRow(), resultDataRow));
+        }
+
+        public virtual void DoShowModifyHistory(IButtonInfo button)
+        {
+        }
+        #endregion
+
+        #region 明细
+        protected override void CreateOneDetail(GridView gridView, int buttonIndex)
+        {
+            CreateOneDetail(buttonIndex);
+        }
+
+        /// <summary>Adds a line: 0 appends, 1 inserts at the focused line.</summary>
+        protected virtual void CreateOneDetail(int buttonIndex)
+        {
+        }
+
+        /// <summary>Scanned goods: one barcode or goods ID a line, quantity 1 each.</summary>
+        public virtual void DoBarcode(IButtonInfo sender)
+        {
+            using (Form dialog = new Form { Text = "扫描条码(每行一个条码或商品编号)", Size = new Size(360, 360), StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false })
+            {
+                TextBox box = new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill };
+                Button ok = new Button { Text = "确定", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                dialog.Controls.Add(box);
+                dialog.Controls.Add(ok);
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                DataTable codes = new DataTable();
+                codes.Columns.Add("GoodsID");
+                foreach (string line in box.Lines) codes.Rows.Add(line);
+                AddGoodsLines(codes);
+            }
+        }
+
+        /// <summary>Lines from an Excel sheet: GoodsID (or barcode), Qty and optionally Price, by field name or caption.</summary>
+        public override void DoImport(IButtonInfo sender)
+        {
+            DataTable table = ImportExcel(GetField("gvDetail") as GridView);
+            if (table == null) return;
+            if (!table.Columns.Contains("GoodsID")) throw new Exception("数据源中缺少字段:[GoodsID]");
+            AddGoodsLines(table);
+        }
+
+        /// <summary>Turns goods IDs or barcodes into goods lines and hands them to BarcodeScanCallBack.</summary>
+        private void AddGoodsLines(DataTable source)
+        {
+            DataTable lines = new DataTable();
+            foreach (string name in new[] { "GoodsID", "GoodsName", "Color", "Specifications", "Unit" }) lines.Columns.Add(name, typeof(string));
+            foreach (string name in new[] { "TagPrice", "Price", "Qty" }) lines.Columns.Add(name, typeof(decimal));
+            string missing = "";
+            foreach (DataRow row in source.Rows)
+            {
+                string code = ConvertEx.ToString(row["GoodsID"]).Trim();
+                if (code == "") continue;
+                string quoted = "'" + code.Replace("'", "''") + "'";
+                DataRow[] goods = DataDictCache.Cache.Goods.Select("GoodsID=" + quoted + " OR Barcode=" + quoted);
+                if (goods.Length == 0)
+                {
+                    missing += "[" + code + "]";
+                    continue;
+                }
+                lines.Rows.Add(goods[0]["GoodsID"], goods[0]["GoodsName"], goods[0]["Color"], goods[0]["Specifications"], goods[0]["Unit"],
+                    ConvertEx.ToDecimal(goods[0]["TagPrice"]), source.Columns.Contains("Price") ? ConvertEx.ToDecimal(row["Price"]) : 0,
+                    source.Columns.Contains("Qty") ? ConvertEx.ToDecimal(row["Qty"]) : 1);
+            }
+            if (missing != "") Msg.Warning("商品编号或条码不存在:" + missing);
+            BarcodeScanCallBack(lines);
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// 查询窗体基类: a read-only list (search panel and grid on pnlSummary) with export.
+    /// </summary>
+    public class frmBaseBusinessFormForQuery : frmBaseDataForm
+    {
+        protected bllBaseBusiness _BLL;
+        private bool _Initializing;
+
+        protected override void InitializeForm()
+        {
+            // A Load handler that calls base.InitializeForm() directly would skip the form's own
+            // override, which sets _SummaryView: run the override, which comes back here.
+            if (_SummaryView == null && !_Initializing)
+            {
+                _Initializing = true;
+                InitializeForm();
+                _Initializing = false;
+                return;
+            }
+            base.InitializeForm();
+        }
+
+        protected override void InitButtons()
+        {
+            GetExportableButtons();
+        }
+    }
+
+    /// <summary>
+    /// 零售(POS)窗体基类: always in a new sale; no pages.
+    /// </summary>
+    public class frmBaseDataFormPOS : frmBaseDataForm
+    {
+        protected bllBasePOS _BLL;
+
+        protected override void InitButtons()
+        {
+            AddButton("btnAdd", 1, null, DoAdd, AddNewImg());
+            AddButton("btnSave", 1, null, DoSave);
+            AddButton("btnCancel", 0, null, DoCancel);
+            AddButton("btnPutInCart", 1, null, DoPutInCart);
+            AddButton("btnGetFromCart", 1, null, DoGetFromCart);
+            AddButton("btnPreview", 32, null, DoPreview);
+        }
+
+        /// <summary>Starts a new sale.</summary>
+        public override void DoAdd(IButtonInfo sender)
+        {
+            _BLL.GetBusinessByKey("-", true);
+            _BLL.NewBusiness();
+            DoBindingSummaryEditor(_BLL.DataBinder);
+            DoBindingDetailGrid(_BLL.CurrentBusiness);
+            SetEditMode(UpdateType.Add);
+            if (_ActiveEditor != null) _ActiveEditor.Focus();
+        }
+
+        /// <summary>Drops the sale and starts a new one.</summary>
+        public override void DoCancel(IButtonInfo sender)
+        {
+            if (!Msg.AskQuestion("确定要取消当前单据吗？")) return;
+            SetViewMode();
+            DoAdd(sender);
+        }
+
+        protected override void ButtonStateChanged(UpdateType currentState)
+        {
+            SetDetailEditorsAccessable(pnlSummary, DataChanged);
+        }
+
+        /// <summary>挂单</summary>
+        public virtual void DoPutInCart(IButtonInfo button) { }
+        /// <summary>取单</summary>
+        public virtual void DoGetFromCart(IButtonInfo button) { }
+    }
+}
