@@ -20,6 +20,30 @@ namespace Library
         /// <summary>The menu item that opened the form: its Name and MenuItemTag give the user's rights</summary>
         public ToolStripMenuItem FormMenuItem { get; set; }
 
+        protected override void OnLoad(EventArgs e)
+        {
+            FitLabels(this);
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Mono's Label draws no text that is taller than the label, and the designers size labels
+        /// 14 pixels high: such a label grows to its preferred height about its middle.
+        /// </summary>
+        private static void FitLabels(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                Label label = control as Label;
+                if (label != null && !label.AutoSize && label.Height < label.PreferredHeight)
+                {
+                    label.Top -= (label.PreferredHeight - label.Height) / 2;
+                    label.Height = label.PreferredHeight;
+                }
+                FitLabels(control);
+            }
+        }
+
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if (EnterFocusNextControl && keyData == Keys.Enter && !(ActiveControl is Button))

@@ -18,6 +18,7 @@ namespace Main
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e) { Msg.ShowException(e.Exception); };
             Globals.IsEffectDog = Dongle.IsPresent();
             if (string.IsNullOrEmpty(SystemConfig.CurrentConfig.ConnectionString))
             {
