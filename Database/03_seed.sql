@@ -17,7 +17,7 @@ INSERT INTO tb_MyAuthorityItem (AuthorityValue, AuthorityName) VALUES (8, N'审�
 INSERT INTO tb_MyAuthorityItem (AuthorityValue, AuthorityName) VALUES (16, N'反审')
 INSERT INTO tb_MyAuthorityItem (AuthorityValue, AuthorityName) VALUES (32, N'打印')
 INSERT INTO tb_MyAuthorityItem (AuthorityValue, AuthorityName) VALUES (64, N'导出')
-INSERT INTO tb_MyAuthorityItem (AuthorityValue, AuthorityName) VALUES (1024, N'导入')
+INSERT INTO tb_MyAuthorityItem (AuthorityValue, AuthorityName) VALUES (1024, N'导入导出')
 GO
 
 INSERT INTO tb_MyModules (ModuleID, ModuleName, ModuleFile, Sort, InUse) VALUES (1, N'基础资料', 'DataDictionary.dll', 1, 'Y')

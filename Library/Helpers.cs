@@ -319,6 +319,7 @@ namespace Library
             new GridConfig(view).ReadGridConfig();
             if (view.GridControl == null) return;
             ContextMenuStrip menu = view.GridControl.ContextMenuStrip ?? (view.GridControl.ContextMenuStrip = new ContextMenuStrip());
+            foreach (Control c in view.GridControl.Controls) c.ContextMenuStrip = menu;
             menu.Items.Add("列设置...", null, delegate
             {
                 using (frmGridCustomize form = new frmGridCustomize(view))

@@ -61,8 +61,20 @@ namespace Library
                 Msg.Warning("无法打开窗体[" + formTypeName + "]，该模块未安装或未加载！");
                 return null;
             }
-            ToolStripItem[] items = MainForm == null ? new ToolStripItem[0] : MainForm.MainMenu.Items.Find(menuItemName, true);
-            return OpenChildForm(MainForm, type, items.Length > 0 ? items[0] as ToolStripMenuItem : null);
+            return OpenChildForm(MainForm, type, MainForm == null ? null : FindMenuItem(MainForm.MainMenu.Items, menuItemName));
+        }
+
+        /// <summary>The menu item of that name at any depth (Mono's Items.Find does not look into sub-menus).</summary>
+        private static ToolStripMenuItem FindMenuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Name == name) return item as ToolStripMenuItem;
+                ToolStripMenuItem menu = item as ToolStripMenuItem;
+                ToolStripMenuItem found = menu == null ? null : FindMenuItem(menu.DropDownItems, name);
+                if (found != null) return found;
+            }
+            return null;
         }
 
         private static Type FindType(string typeName)

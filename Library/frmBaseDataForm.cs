@@ -25,7 +25,7 @@ namespace Library
         protected PanelControl gcNavigator;
         protected Label lblPrompt;
         protected PictureBoxEx pictureBox1;
-        /// <summary>Takes the focus on save, so the editor that had it commits its value</summary>
+        /// <summary>An off-screen box the POS form keeps in front</summary>
         protected TextBox txtFocusForSave;
         /// <summary>Summary and detail pages (dictionary and document forms only)</summary>
         protected XtraTabControl tcBusiness;
@@ -108,14 +108,16 @@ namespace Library
             _buttons.Add(button);
         }
 
+        /// <summary>Excel import: right 1024 (导入导出)</summary>
         public virtual void GetImportButton()
         {
-            AddButton("btnImport", 1, false, DoImport);
+            AddButton("btnImport", 1024, false, DoImport);
         }
 
+        /// <summary>Excel export: right 64 (导出), or 1024 (导入导出) where the form offers no 64, as the dictionaries do.</summary>
         public virtual void GetExportableButtons()
         {
-            AddButton("btnExport", 64, false, DoExport);
+            AddButton("btnExport", ButtonAuthorized(64) ? 64 : 1024, false, DoExport);
         }
 
         public virtual void GetBarcodeButton()
@@ -302,7 +304,7 @@ namespace Library
         /// <summary>Commits the editor that has the focus, the grids' current rows and the bound rows.</summary>
         protected void UpdateLastControl()
         {
-            Validate();
+            ValidateChildren();
             EndEdits(this);
         }
 

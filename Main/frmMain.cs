@@ -79,7 +79,13 @@ namespace Main
         {
             module.MdiParent = this;
             MenuStrip menu = module.GetModuleMenu();
-            if (menu != null) ToolStripManager.Merge(menu, menuMain);
+            // Moved, not merged: the MDI's own menu merging reverts a merge whenever another child is activated.
+            while (menu != null && menu.Items.Count > 0)
+            {
+                ToolStripItem item = menu.Items[0];
+                menu.Items.Remove(item);
+                menuMain.Items.Add(item);
+            }
             module.SetSecurity(menuMain);
             module.WindowState = FormWindowState.Maximized;
             module.Show();
