@@ -40,7 +40,8 @@ namespace Common
         Basic = 1,
         Sales = 2,
         Finance = 3,
-        Sys = 4
+        Sys = 4,
+        Member = 5
     }
 
     /// <summary>系统模块的权限代码</summary>

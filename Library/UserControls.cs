@@ -122,6 +122,9 @@ namespace Library.UserControls
             get { return _EditValue; }
             set
             {
+                // An unchanged value raises nothing: Mono's binding writes the value it shows back
+                // into the row, which would mark the row changed.
+                if (Equals(_EditValue, value)) return;
                 _EditValue = value;
                 ShowChecks();
                 if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);

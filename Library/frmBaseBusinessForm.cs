@@ -104,8 +104,10 @@ namespace Library
                 {
                     if (!(col.ColumnEdit is RepositoryItemCustomGridLookUpEdit)) continue;
                     WireEvent(col.ColumnEdit, "Validating", "OnStockCode_Validating");
-                    DataBinder.BindingLookupEditDataSource((RepositoryItemLookUpEditBase)col.ColumnEdit,
-                        col.FieldName == "ServiceID" ? DataDictCache.Cache.Service : DataDictCache.Cache.Goods, col.FieldName, col.FieldName);
+                    // The service document's colD_ServiceID holds a ServiceID in its GoodsID field.
+                    bool service = col.FieldName == "ServiceID" || col.Name == "colD_ServiceID";
+                    DataBinder.BindingLookupEditDataSource((RepositoryItemLookUpEditBase)col.ColumnEdit, service ? DataDictCache.Cache.Service : DataDictCache.Cache.Goods,
+                        service ? "ServiceID" : col.FieldName, service ? "ServiceID" : col.FieldName);
                 }
             }
             WireEvent(GetField("txtConnectedID"), "ButtonClick", "txtConnectedID_ButtonClick");

@@ -220,8 +220,9 @@ namespace Tests
                 { "menuItemCustomer", typeof(frmCustomer) }, { "menuSales", typeof(frmPerson) }, { "menuWarehouse", typeof(frmWarehouse) },
                 { "menuMyAccount", typeof(frmMyAccount) }, { "menuPayType", typeof(frmPayType) }, { "menuService", typeof(frmServiceProject) }
             };
-            Form module = Assert.Single(_main.MdiChildren);
-            Assert.IsType<frmDataDictionaryMain>(module);
+            // The other modules in the folder are open too.
+            Form module = Assert.Single(_main.MdiChildren.OfType<frmDataDictionaryMain>());
+            int open = _main.MdiChildren.Length;
             Assert.Equal(forms.Keys.OrderBy(k => k), ModuleMenu.DropDownItems.OfType<ToolStripMenuItem>().Select(i => i.Name).OrderBy(k => k));
 
             foreach (KeyValuePair<string, Type> form in forms)
@@ -231,12 +232,12 @@ namespace Tests
                 Assert.Same(_main, _main.ActiveMdiChild.MdiParent);
                 Assert.Same(ModuleMenu.DropDownItems[form.Key], ((frmBase)_main.ActiveMdiChild).FormMenuItem);
             }
-            Assert.Equal(10, _main.MdiChildren.Length);
+            Assert.Equal(open + 9, _main.MdiChildren.Length);
 
             _main.MdiChildren.OfType<frmGoods>().Single().Close();
             Find<SimpleButton>(module, "btnGoods").PerformClick();
             Assert.Null(Assert.IsType<frmGoods>(_main.ActiveMdiChild).FormMenuItem);
-            Assert.Equal(10, _main.MdiChildren.Length);
+            Assert.Equal(open + 9, _main.MdiChildren.Length);
         }
     }
 }

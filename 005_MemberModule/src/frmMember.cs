@@ -73,7 +73,7 @@ namespace MemberModule
             // The grade lookup lists only grades whose TraderType is 'VIP'.
             System.Data.DataView dvIncident2 = new System.Data.DataView(DataDictCache.Cache.TraderGrade);
             dvIncident2.RowFilter = " TraderType='VIP' ";
-            DataBinder.BindingLookupEditDataSource(txtGradeValue, dvIncident2, "GradeNameAndDiscount", "GradeValue");
+            DataBinder.BindingLookupEditDataSource(txtGradeValue, dvIncident2, "GradeName", "GradeValue");
 
           
             System.Data.DataView dvIncident3 = new System.Data.DataView(DataDictCache.Cache.Trader);

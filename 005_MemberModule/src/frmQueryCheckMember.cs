@@ -240,7 +240,7 @@ namespace MemberModule
             this.txtCustomer.Properties.BeginInit();
             this.txt_DocDateTo.Properties.VistaTimeProperties.BeginInit();
             this.txt_DocDateTo.Properties.BeginInit();
-            this.pictureBox2.BeginInit();
+            ((ISupportInitialize)this.pictureBox2).BeginInit();
             this.txt_DocDateFrom.Properties.VistaTimeProperties.BeginInit();
             this.txt_DocDateFrom.Properties.BeginInit();
             this.gcSummary.BeginInit();
@@ -455,7 +455,7 @@ namespace MemberModule
             this.txtCustomer.Properties.EndInit();
             this.txt_DocDateTo.Properties.VistaTimeProperties.EndInit();
             this.txt_DocDateTo.Properties.EndInit();
-            this.pictureBox2.EndInit();
+            ((ISupportInitialize)this.pictureBox2).EndInit();
             this.txt_DocDateFrom.Properties.VistaTimeProperties.EndInit();
             this.txt_DocDateFrom.Properties.EndInit();
             this.gcSummary.EndInit();

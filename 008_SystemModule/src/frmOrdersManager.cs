@@ -342,15 +342,26 @@ namespace SystemModule
         /// </summary>
         private bool HasAuthority(string menuName)
         {
-            // Find is called with searchAllChildren set to true, so submenu items are searched
-            // too.
-            ToolStripItem[] items = (this.MdiParent as IMdiForm).MainMenu.Items.Find(menuName, true);
+            // Submenu items are searched too (FindItems: Mono's Items.Find(name, true) does not look
+            // into drop-down items).
+            ToolStripItem[] items = FindItems((this.MdiParent as IMdiForm).MainMenu.Items, menuName);
             if (items != null && items.Length != 0)
             {
                 if (items[0].Enabled == false) return false;
                 return true;
             }
             return false;
+        }
+
+        private static ToolStripItem[] FindItems(ToolStripItemCollection items, string menuName)
+        {
+            System.Collections.Generic.List<ToolStripItem> found = new System.Collections.Generic.List<ToolStripItem>();
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Name == menuName) found.Add(item);
+                if (item is ToolStripDropDownItem) found.AddRange(FindItems(((ToolStripDropDownItem)item).DropDownItems, menuName));
+            }
+            return found.ToArray();
         }
 
         private void button2_Click(object sender, EventArgs e)

@@ -666,6 +666,7 @@ namespace DevExpress.XtraGrid.Views.Base
             RebuildGrid();
             ClampFocus();
             PushFocus();
+            InvalidateFooter();
         }
         void OnListChanged(object sender, ListChangedEventArgs e)
         {

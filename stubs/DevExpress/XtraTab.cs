@@ -67,6 +67,12 @@ namespace DevExpress.XtraTab
             pages = new XtraTabPageCollection(tabs);
         }
         protected override Size DefaultSize { get { return new Size(300, 200); } }
+        /// <summary>The pages follow the size even while the form's layout is suspended.</summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            tabs.Bounds = ClientRectangle;
+        }
         public XtraTabPageCollection TabPages { get { return pages; } }
         public XtraTabPage SelectedTabPage
         {

@@ -1,0 +1,159 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using Business;
+using Business.Security;
+using Common;
+using Core;
+using Core.DAL_Base;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Library;
+using Main;
+using MemberModule;
+using Models;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The member module's forms as the main window opens them (its merged menu), driven through
+    /// their toolbar buttons and editors under Xvfb, against the SQL Server stand-in.
+    /// </summary>
+    public class MemberModuleTests : IDisposable
+    {
+        private readonly frmMain _main;
+
+        public MemberModuleTests()
+        {
+            Assert.True(new LoginSystemAuth().Login(new LoginUser { Account = "admin", Password = "1234" }));
+            _main = new frmMain();
+            Assert.Empty(ModalDialogs.Run(_main.LoadModules));
+            _main.Show();
+        }
+
+        public void Dispose()
+        {
+            _main.Close();
+        }
+
+        /// <summary>Clicks the items of the module's menu along the path; the form it opened.</summary>
+        private Form Open(params string[] path)
+        {
+            ToolStripMenuItem item = (ToolStripMenuItem)_main.MainMenu.Items["MemberModule"];
+            foreach (string name in path) item = (ToolStripMenuItem)item.DropDownItems[name];
+            item.PerformClick();
+            return _main.ActiveMdiChild;
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        private static System.Collections.Generic.List<string> Click(Form form, string button)
+        {
+            ToolStripItem item = Find<ToolStrip>(form, "tsToolbar").Items[button];
+            Assert.True(item.Enabled, button);
+            return ModalDialogs.Run(item.PerformClick);
+        }
+
+        /// <summary>The editor bound to the field of the member being shown.</summary>
+        private static BaseEdit Editor(Form form, string field)
+        {
+            return form.Controls.Find("gcDetailEditor", true)[0].Controls.OfType<BaseEdit>()
+                .Single(e => e.DataBindings["EditValue"] != null && e.DataBindings["EditValue"].BindingMemberInfo.BindingField == field);
+        }
+
+        private static void Enter(Form form, string name, string mobile, decimal discount)
+        {
+            Editor(form, tb_Trader.TraderName).EditValue = name;
+            Editor(form, tb_Trader.Sex).EditValue = "男";
+            Editor(form, tb_Trader.Mobile).EditValue = mobile;
+            Editor(form, tb_Trader.Discount).EditValue = discount;
+        }
+
+        private static DataTable Stored(string traderID)
+        {
+            SqlCommand cmd = new SqlCommand("SELECT * FROM tb_Trader WHERE TraderID=@key");
+            cmd.Parameters.AddWithValue("@key", traderID);
+            return DataProvider.Instance.GetTable(cmd, tb_Trader.__TableName);
+        }
+
+        private static GridView Summary(Form form)
+        {
+            return (GridView)Find<GridControl>(form, "gcSummary").MainView;
+        }
+
+        [Fact]
+        public void MemberIsAddedFoundChangedAndDeleted()
+        {
+            frmMember form = Assert.IsType<frmMember>(Open("menuMember"));
+            Assert.Empty(Click(form, "btnAdd"));
+            string id = ConvertEx.ToString(Editor(form, tb_Trader.TraderID).EditValue);
+            Assert.StartsWith("V", id);
+            Enter(form, "表单会员", "13911112222", 0.85m);
+            Assert.Empty(Click(form, "btnSave"));
+            DataRow stored = Stored(id).Rows[0];
+            Assert.Equal("表单会员", stored[tb_Trader.TraderName]);
+            Assert.Equal(1, stored[tb_Trader.TraderGrade]);
+            Assert.Equal(0.85m, stored[tb_Trader.Discount]);
+
+            XtraTabControl pages = Find<XtraTabControl>(form, "tcBusiness");
+            pages.SelectedTabPage = pages.TabPages[0];
+            Find<BaseEdit>(form, "txt_keyString").EditValue = "13911112222";
+            Assert.Empty(ModalDialogs.Run(Find<SimpleButton>(form, "btnQuery").PerformClick));
+            GridView view = Summary(form);
+            Assert.Equal(1, view.RowCount);
+            view.FocusedRowHandle = view.LocateByDisplayText(0, view.Columns[tb_Trader.TraderID], id);
+            Assert.Equal(0, view.FocusedRowHandle);
+
+            Assert.Empty(Click(form, "btnEdit"));
+            Editor(form, tb_Trader.Mobile).EditValue = "13933334444";
+            Assert.Empty(Click(form, "btnSave"));
+            Assert.Equal("13933334444", Stored(id).Rows[0][tb_Trader.Mobile]);
+
+            Assert.Equal(new[] { "确定要删除当前记录吗？" }, Click(form, "btnDelete"));
+            Assert.Empty(Stored(id).Rows);
+        }
+
+        [Fact]
+        public void SaveIsRefusedForADiscountAboveOne()
+        {
+            frmMember form = Assert.IsType<frmMember>(Open("menuMember"));
+            Click(form, "btnAdd");
+            string id = ConvertEx.ToString(Editor(form, tb_Trader.TraderID).EditValue);
+            Enter(form, "折扣会员", "13955556666", 1.5m);
+            Assert.Equal(new[] { "请输入正确折扣(0~1)之间的数字! (如:打八折就输入0.8)" }, Click(form, "btnSave"));
+            Assert.True(form.IsAddOrEditMode);
+            Assert.Empty(Stored(id).Rows);
+        }
+
+        [Fact]
+        public void StatementShowsTheMembersDocuments()
+        {
+            bllBusiness bll = new bllBusiness("frmBusinessDO", -1);
+            bll.GetBusinessByKey("-", true);
+            bll.NewBusiness();
+            bll.DataBindRow[tb_Business.TraderID] = "V0001";
+            bll.DataBindRow[tb_Business.Amount] = 160m;
+            bll.DataBindRow[tb_Business.Payment] = 100m;
+            string docNo = bll.Save(bll.CreateSaveData(bll.CurrentBusiness, UpdateType.Add)).DocNo;
+
+            Form form = Assert.IsType<frmQueryCheckMember>(Open("menuMemberReports", "menuQueryCheckMember"));
+            SimpleButton query = Find<SimpleButton>(form, "btnQuery");
+            Assert.Equal(new[] { "请选择会员名称！" }, ModalDialogs.Run(query.PerformClick));
+            Find<BaseEdit>(form, "txtCustomer").EditValue = "V0001";
+            Assert.Empty(ModalDialogs.Run(query.PerformClick));
+            GridView view = Summary(form);
+            DataRow row = view.GetDataRow(view.LocateByDisplayText(0, view.Columns["OrderID"], docNo));
+            Assert.Equal("DO", row["OrderHeader"]);
+            Assert.Equal(60m, row["Balance"]);
+            Assert.True(bll.Delete(docNo));
+        }
+    }
+}

@@ -1,0 +1,348 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Business.Security;
+using Common;
+using Core;
+using Core.DAL_Base;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Library;
+using Main;
+using SalesModule;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The sales module's documents, opened as MdiTools.OpenChildForm opens them (the menu handlers
+    /// refuse without the dongle) and driven through their toolbar, editors, detail grid and the
+    /// Library dialogs, against the SQL Server stand-in.
+    /// </summary>
+    public class SalesModuleTests : IDisposable
+    {
+        private readonly frmMain _main;
+
+        public SalesModuleTests()
+        {
+            Assert.True(new LoginSystemAuth().Login(new LoginUser { Account = "admin", Password = "1234" }));
+            _main = new frmMain();
+            Assert.Empty(ModalDialogs.Run(_main.LoadModules));
+            _main.Show();
+        }
+
+        public void Dispose()
+        {
+            Run(_main.Close);
+        }
+
+        private ToolStripMenuItem Menu(string name)
+        {
+            return (ToolStripMenuItem)((ToolStripMenuItem)_main.MainMenu.Items["SalesModule"]).DropDownItems[name];
+        }
+
+        private T Open<T>(string menuItem) where T : Form
+        {
+            List<string> texts = Run(() => MdiTools.OpenChildForm(_main, typeof(T), Menu(menuItem)));
+            Assert.Empty(texts);
+            return (T)_main.ActiveMdiChild;
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Runs the action while a timer answers the modal windows it opens: a message box is
+        /// closed with the answer and its text kept; any other modal form goes to onDialog (after
+        /// the tick), or is cancelled without one.
+        /// </summary>
+        private static List<string> Run(Action action, Action<Form> onDialog = null, DialogResult answer = DialogResult.Yes)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> answered = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!form.Modal || !answered.Add(form)) continue;
+                        if (form.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
+                        {
+                            texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                            form.DialogResult = answer;
+                        }
+                        else if (onDialog != null)
+                        {
+                            Form dialog = form;
+                            dialog.BeginInvoke((Action)(() => onDialog(dialog)));
+                        }
+                        else
+                            form.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        /// <summary>Clicks the toolbar button; the texts of the message boxes it showed.</summary>
+        private static List<string> Click(Form form, string button, Action<Form> onDialog = null, DialogResult answer = DialogResult.Yes)
+        {
+            ToolStripItem item = Find<ToolStrip>(form, "tsToolbar").Items[button];
+            Assert.True(item.Enabled, button);
+            return Run(item.PerformClick, onDialog, answer);
+        }
+
+        /// <summary>The editor bound to the header field.</summary>
+        private static BaseEdit Editor(Form form, string field)
+        {
+            return All(form).OfType<BaseEdit>().First(e => e.DataBindings["EditValue"] != null && e.DataBindings["EditValue"].BindingMemberInfo.BindingField == field);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>Types the text into the cell of the detail grid as a user does: edit, leave.</summary>
+        private static List<string> TypeCell(GridControl grid, int row, string field, string text)
+        {
+            DataGridView cells = grid.Controls.OfType<DataGridView>().Single();
+            DataGridViewColumn column = cells.Columns.Cast<DataGridViewColumn>().First(c => ((GridColumn)c.Tag).FieldName == field);
+            return Run(() =>
+            {
+                cells.CurrentCell = cells.Rows[row].Cells[column.Index];
+                cells.BeginEdit(true);
+                cells.EditingControl.Text = text;
+                cells.EndEdit();
+            });
+        }
+
+        /// <summary>Adds a line with the navigator's + button and types its goods and quantity.</summary>
+        private static void EnterLine(Form form, string goodsID, string qty)
+        {
+            GridControl grid = Find<GridControl>(form, "gcDetail");
+            Button append = All(grid).OfType<Button>().Single(b => b.Text == "+");
+            Assert.Empty(Run(append.PerformClick));
+            int row = ((GridView)grid.MainView).FocusedRowHandle;
+            Assert.Empty(TypeCell(grid, row, "GoodsID", goodsID));
+            Assert.Empty(TypeCell(grid, row, "Qty", qty));
+        }
+
+        private static DataTable Stored(string sql, string key)
+        {
+            SqlCommand cmd = new SqlCommand(sql);
+            cmd.Parameters.AddWithValue("@key", key);
+            return DataProvider.Instance.GetTable(cmd, "t");
+        }
+
+        /// <summary>The document number of the header being shown.</summary>
+        private static string DocNo(Form form)
+        {
+            return ConvertEx.ToString(Editor(form, "OrderID").EditValue);
+        }
+
+        /// <summary>A new document of the customer with one line, saved; its number.</summary>
+        private static string Make(Form form, string customer, string goodsID, string qty)
+        {
+            Assert.Empty(Click(form, "btnAdd"));
+            Editor(form, "TraderID").EditValue = customer;
+            EnterLine(form, goodsID, qty);
+            Assert.Empty(Click(form, "btnSave"));
+            Assert.False(((frmBaseBusinessForm)form).IsAddOrEditMode);
+            return DocNo(form);
+        }
+
+        private static DataTable Header(string docNo)
+        {
+            return Stored("SELECT * FROM tb_Business WHERE OrderID=@key", docNo);
+        }
+
+        private static DataTable Lines(string docNo)
+        {
+            return Stored("SELECT * FROM tb_BusinessDetail WHERE OrderID=@key ORDER BY Queue", docNo);
+        }
+
+        /// <summary>The texts and grid lines of the report preview the action opened (closed at once).</summary>
+        private static List<string> Preview(Action action)
+        {
+            List<string> shown = new List<string>();
+            Assert.Empty(Run(action, dialog =>
+            {
+                Assert.IsType<FastReport.Report.PreviewForm>(dialog);
+                shown.AddRange(All(dialog).OfType<Label>().Select(l => l.Text));
+                foreach (DataGridView grid in All(dialog).OfType<DataGridView>())
+                    shown.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))));
+                dialog.Close();
+            }));
+            return shown;
+        }
+
+        [Fact]
+        public void SalesOrderIsMadeApprovedUndoneAndDeleted()
+        {
+            frmBusinessSO form = Open<frmBusinessSO>("menuSalesOrder");
+            string docNo = Make(form, "C0001", "G0001", "3");
+            Assert.StartsWith("SO", docNo);
+            Assert.Equal(300m, ConvertEx.ToDecimal(Header(docNo).Rows[0]["Amount"]));
+            Assert.Equal(3m, ConvertEx.ToDecimal(Assert.Single(Lines(docNo).Rows.Cast<DataRow>())["Qty"]));
+
+            Assert.Equal(new[] { "审核成功！" }, Click(form, "btnApproval"));
+            Assert.Equal("Y", Header(docNo).Rows[0]["AppFlag"]);
+            Assert.Equal(new[] { "单据已审核，不能删除!" }, Click(form, "btnDelete"));
+            Assert.Equal(new[] { "反审核成功！" }, Click(form, "btnUNDO"));
+            Assert.Equal("N", Header(docNo).Rows[0]["AppFlag"]);
+            Assert.Equal(new[] { "确定要删除单据[" + docNo + "]吗？" }, Click(form, "btnDelete"));
+            Assert.Empty(Header(docNo).Rows);
+            Assert.Empty(Lines(docNo).Rows);
+        }
+
+        [Fact]
+        public void DeliveryTakesTheLinesOfAnApprovedOrder()
+        {
+            frmBusinessSO order = Open<frmBusinessSO>("menuSalesOrder");
+            string orderNo = Make(order, "C0001", "G0001", "4");
+            Click(order, "btnApproval");
+
+            frmBusinessDO form = Open<frmBusinessDO>("menuItemStockOut");
+            Assert.Empty(Click(form, "btnAdd"));
+            Button pick = Find<ButtonEdit>(form, "txtConnectedID").Controls.OfType<Button>().First();
+            Assert.Empty(Run(pick.PerformClick, dialog =>
+            {
+                GridView orders = (GridView)Find<GridControl>(dialog, "gcBusiness").MainView;
+                orders.FocusedRowHandle = orders.LocateByDisplayText(0, orders.Columns[0], orderNo);
+                Find<SimpleButton>(dialog, "btnOK").PerformClick();
+            }));
+            Assert.Equal(orderNo, Editor(form, "ConnectedID").EditValue);
+            Assert.Equal("C0001", Editor(form, "TraderID").EditValue);
+            Assert.Empty(Click(form, "btnSave"));
+            string docNo = DocNo(form);
+            Assert.StartsWith("DO", docNo);
+            DataRow header = Header(docNo).Rows[0];
+            Assert.Equal(orderNo, header["ConnectedID"]);
+            Assert.Equal(-1, ConvertEx.ToInt(header["IsAddStock"]));
+            DataRow line = Assert.Single(Lines(docNo).Rows.Cast<DataRow>());
+            Assert.Equal("G0001", line["GoodsID"]);
+            Assert.Equal(4m, ConvertEx.ToDecimal(line["Qty"]));
+
+            List<string> paid = Click(form, "btnPayment", dialog =>
+            {
+                Find<TextEdit>(dialog, "txtAmount").EditValue = "150";
+                Find<SimpleButton>(dialog, "btnOK").PerformClick();
+            });
+            Assert.StartsWith("收款成功！单号:AR", Assert.Single(paid));
+            Assert.Equal(150m, ConvertEx.ToDecimal(Header(docNo).Rows[0]["Payment"]));
+
+            ToolStripMenuItem query = (ToolStripMenuItem)Menu("menuItemReports").DropDownItems["menuQueryDO"];
+            frmQueryBusinessDO deliveries = (frmQueryBusinessDO)MdiTools.OpenChildForm(_main, typeof(frmQueryBusinessDO), query);
+            Assert.Empty(Run(Find<SimpleButton>(deliveries, "btnQuery").PerformClick));
+            GridView found = (GridView)Find<GridControl>(deliveries, "gcSummary").MainView;
+            Assert.True(found.LocateByDisplayText(0, found.Columns["OrderID"], docNo) >= 0);
+            Assert.Equal(GridControl.InvalidRowHandle, found.LocateByDisplayText(0, found.Columns["OrderID"], orderNo));
+        }
+
+        [Fact]
+        public void ReturnIsSavedIntoStock()
+        {
+            frmBusinessDR form = Open<frmBusinessDR>("menuItemStockSaleBack");
+            string docNo = Make(form, "C0001", "G0001", "1");
+            Assert.StartsWith("DR", docNo);
+            Assert.Equal(1, ConvertEx.ToInt(Header(docNo).Rows[0]["IsAddStock"]));
+            Assert.Equal(1m, ConvertEx.ToDecimal(Assert.Single(Lines(docNo).Rows.Cast<DataRow>())["Qty"]));
+        }
+
+        [Fact]
+        public void ServiceDocumentIsSavedWithItsService()
+        {
+            frmBusinessRP form = Open<frmBusinessRP>("menuItemRepair");
+            string docNo = Make(form, "C0001", "SV001", "2");
+            Assert.StartsWith("RP", docNo);
+            DataRow line = Assert.Single(Lines(docNo).Rows.Cast<DataRow>());
+            Assert.Equal("SV001", line["GoodsID"]);
+            Assert.Equal(100m, ConvertEx.ToDecimal(line["Amount"]));
+        }
+
+        [Fact]
+        public void PosSaleIsPaidInTwoWaysAndPrintsItsReceipt()
+        {
+            frmBusinessPOS form = Open<frmBusinessPOS>("menuItemPOS");
+            TextEdit barcode = Find<TextEdit>(form, "txtBarcode");
+            barcode.EditValue = "6900000000001";
+            Assert.Empty(Run(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barcode, new object[] { new KeyEventArgs(Keys.Enter) })));
+            List<string> receipt = new List<string>();
+            Assert.Empty(Run(Find<SimpleButton>(form, "btnCollectMoney").PerformClick, dialog =>
+            {
+                if (dialog is frmPaymentPOS)
+                {
+                    DataTable pay = (DataTable)Find<GridControl>(dialog, "gcPayment").DataSource;
+                    pay.Rows[0]["Amount"] = 60m;
+                    pay.Rows[1]["Amount"] = 50m;
+                    Assert.Equal("10.00", Find<Control>(dialog, "labChange").Text);
+                    Find<SimpleButton>(dialog, "btnOK").PerformClick();
+                }
+                else
+                {
+                    receipt.AddRange(All(dialog).OfType<Label>().Select(l => l.Text));
+                    dialog.Close();
+                }
+            }));
+            string docNo = receipt.Single(t => t.StartsWith("单号：")).Substring(3);
+            Assert.StartsWith("DO", docNo);
+            Assert.Equal(100m, ConvertEx.ToDecimal(Header(docNo).Rows[0]["Amount"]));
+            DataRow voucher = Stored("SELECT * FROM tb_Account WHERE ConnectedID=@key", docNo).Rows[0];
+            Assert.StartsWith("PS", (string)voucher["OrderID"]);
+            Assert.Equal(100m, ConvertEx.ToDecimal(voucher["Amount"]));
+            DataTable paid = Stored("SELECT PayType, Account, Amount FROM tb_AccountDetail WHERE OrderID=@key ORDER BY PayType", (string)voucher["OrderID"]);
+            Assert.Equal(new[] { "01 Cash 50", "02 Bank 50" }, paid.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + ConvertEx.ToDecimal(r[2]).ToString("0.##")));
+            Assert.Empty(((DataTable)Find<GridControl>(form, "gcDetail").DataSource).Rows);
+        }
+
+        [Fact]
+        public void PreviewShowsTheDocumentThroughTheReport()
+        {
+            frmBusinessSO form = Open<frmBusinessSO>("menuSalesOrder");
+            string docNo = Make(form, "C0001", "G0001", "2");
+            List<string> shown = Preview(Find<ToolStrip>(form, "tsToolbar").Items["btnPreview"].PerformClick);
+            Assert.Contains("销售订单", shown);
+            Assert.Contains(shown, t => t.Contains("单号：" + docNo));
+            Assert.Contains(shown, t => t.Contains("合计金额：200"));
+            Assert.Contains(shown, t => t.StartsWith("1 G0001 测试商品"));
+        }
+
+        [Fact]
+        public void ModifyLogListsTheChangesOfTheFormsDocuments()
+        {
+            frmBusinessSO form = Open<frmBusinessSO>("menuSalesOrder");
+            string docNo = Make(form, "C0001", "G0001", "1");
+            Assert.Empty(Click(form, "btnEdit"));
+            Editor(form, "Remark").EditValue = "改过的备注";
+            Assert.Empty(Click(form, "btnSave"));
+            Assert.Empty(Click(form, "btnModifyHistory"));
+            frmModifyLog log = Assert.IsType<frmModifyLog>(_main.ActiveMdiChild);
+            DataRow[] changes = ((DataTable)Find<GridControl>(log, "gcLog").DataSource).Rows.Cast<DataRow>().Where(r => (string)r["KeyFieldValue"] == docNo).ToArray();
+            Assert.Contains(changes, r => (string)r["OPType"] == "Modify" && ((string)r["Remark"]).Contains("Remark:->改过的备注"));
+            Assert.All(changes, r => Assert.StartsWith("SO", (string)r["KeyFieldValue"]));
+        }
+
+        [Fact]
+        public void DocumentMenusRefuseWithoutTheDongle()
+        {
+            Assert.False(Globals.IsEffectDog);
+            foreach (string item in new[] { "menuSalesOrder", "menuItemStockOut", "menuItemStockSaleBack", "menuItemRepair" })
+            {
+                Assert.StartsWith("请插入加密锁（U盾）", Assert.Single(Run(Menu(item).PerformClick)));
+                Assert.IsType<frmSalesMain>(Assert.Single(_main.MdiChildren.Where(f => f.GetType().Assembly == typeof(frmSalesMain).Assembly)));
+            }
+        }
+    }
+}
