@@ -23,27 +23,8 @@ namespace Tests
     /// The accounts module in the main window: its vouchers and reports opened as the menus open
     /// them (the receipt and payment menus stay behind the dongle), against the SQL Server stand-in.
     /// </summary>
-    public class AccountModuleTests : IDisposable
+    public class AccountModuleTests : MainWindowTests
     {
-        private readonly frmMain _main;
-
-        public AccountModuleTests()
-        {
-            Assert.True(new LoginSystemAuth().Login(new LoginUser { Account = "admin", Password = "1234" }));
-            _main = new frmMain();
-            Assert.Empty(ModalDialogs.Run(_main.LoadModules));
-            _main.Show();
-        }
-
-        public void Dispose()
-        {
-            _main.Close();
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
 
         private ToolStripMenuItem MenuItem(string name)
         {
@@ -56,18 +37,6 @@ namespace Tests
         private T Open<T>(string menuItem) where T : Form
         {
             return (T)MdiTools.OpenChildForm(_main, typeof(T), MenuItem(menuItem));
-        }
-
-        private static List<string> Click(Form form, string button, DialogResult answer = DialogResult.Yes)
-        {
-            ToolStripItem item = ((ToolStrip)form.Controls.Find("tsToolbar", true)[0]).Items[button];
-            Assert.True(item.Enabled, button);
-            return ModalDialogs.Run(item.PerformClick, answer);
-        }
-
-        private static BaseEdit Editor(Form form, string field)
-        {
-            return All(form).OfType<BaseEdit>().Single(e => e.DataBindings["EditValue"] != null && e.DataBindings["EditValue"].BindingMemberInfo.BindingField == field);
         }
 
         private static GridView Grid(Form form, string name)

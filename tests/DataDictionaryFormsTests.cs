@@ -25,32 +25,8 @@ namespace Tests
     /// The data dictionary module's forms as the main window opens them (its merged menu), driven
     /// through their toolbar buttons and editors under Xvfb, against the SQL Server stand-in.
     /// </summary>
-    public class DataDictionaryFormsTests : IDisposable
+    public class DataDictionaryFormsTests : MainWindowTests
     {
-        private readonly frmMain _main;
-
-        public DataDictionaryFormsTests()
-        {
-            Assert.True(new LoginSystemAuth().Login(new LoginUser { Account = "admin", Password = "1234" }));
-            _main = new frmMain();
-            Assert.Empty(ModalDialogs.Run(_main.LoadModules));
-            _main.Show();
-        }
-
-        public void Dispose()
-        {
-            _main.Close();
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
 
         /// <summary>The module's menu in the main window.</summary>
         private ToolStripMenuItem ModuleMenu
@@ -63,20 +39,6 @@ namespace Tests
         {
             ModuleMenu.DropDownItems[menuItem].PerformClick();
             return (frmBaseDataDictionary)_main.ActiveMdiChild;
-        }
-
-        /// <summary>Clicks the toolbar button; the texts of the message boxes it showed.</summary>
-        private static List<string> Click(Form form, string button, DialogResult answer = DialogResult.Yes, string fileName = null)
-        {
-            ToolStripItem item = Find<ToolStrip>(form, "tsToolbar").Items[button];
-            Assert.True(item.Enabled, button);
-            return ModalDialogs.Run(item.PerformClick, answer, fileName);
-        }
-
-        /// <summary>The editor bound to the field of the record being shown.</summary>
-        private static BaseEdit Editor(Form form, string field)
-        {
-            return All(form).OfType<BaseEdit>().Single(e => e.DataBindings["EditValue"] != null && e.DataBindings["EditValue"].BindingMemberInfo.BindingField == field);
         }
 
         private static GridView Summary(Form form)

@@ -24,22 +24,8 @@ namespace Tests
     /// The member module's forms as the main window opens them (its merged menu), driven through
     /// their toolbar buttons and editors under Xvfb, against the SQL Server stand-in.
     /// </summary>
-    public class MemberModuleTests : IDisposable
+    public class MemberModuleTests : MainWindowTests
     {
-        private readonly frmMain _main;
-
-        public MemberModuleTests()
-        {
-            Assert.True(new LoginSystemAuth().Login(new LoginUser { Account = "admin", Password = "1234" }));
-            _main = new frmMain();
-            Assert.Empty(ModalDialogs.Run(_main.LoadModules));
-            _main.Show();
-        }
-
-        public void Dispose()
-        {
-            _main.Close();
-        }
 
         /// <summary>Clicks the items of the module's menu along the path; the form it opened.</summary>
         private Form Open(params string[] path)
@@ -48,18 +34,6 @@ namespace Tests
             foreach (string name in path) item = (ToolStripMenuItem)item.DropDownItems[name];
             item.PerformClick();
             return _main.ActiveMdiChild;
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static System.Collections.Generic.List<string> Click(Form form, string button)
-        {
-            ToolStripItem item = Find<ToolStrip>(form, "tsToolbar").Items[button];
-            Assert.True(item.Enabled, button);
-            return ModalDialogs.Run(item.PerformClick);
         }
 
         /// <summary>The editor bound to the field of the member being shown.</summary>

@@ -25,19 +25,9 @@ namespace Tests
     /// refuse without the dongle) and driven through their toolbar, editors, detail grid and the
     /// Library dialogs, against the SQL Server stand-in.
     /// </summary>
-    public class SalesModuleTests : IDisposable
+    public class SalesModuleTests : MainWindowTests
     {
-        private readonly frmMain _main;
-
-        public SalesModuleTests()
-        {
-            Assert.True(new LoginSystemAuth().Login(new LoginUser { Account = "admin", Password = "1234" }));
-            _main = new frmMain();
-            Assert.Empty(ModalDialogs.Run(_main.LoadModules));
-            _main.Show();
-        }
-
-        public void Dispose()
+        public override void Dispose()
         {
             Run(_main.Close);
         }
@@ -52,11 +42,6 @@ namespace Tests
             List<string> texts = Run(() => MdiTools.OpenChildForm(_main, typeof(T), Menu(menuItem)));
             Assert.Empty(texts);
             return (T)_main.ActiveMdiChild;
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
         }
 
         /// <summary>
@@ -107,11 +92,6 @@ namespace Tests
         private static BaseEdit Editor(Form form, string field)
         {
             return All(form).OfType<BaseEdit>().First(e => e.DataBindings["EditValue"] != null && e.DataBindings["EditValue"].BindingMemberInfo.BindingField == field);
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         /// <summary>Types the text into the cell of the detail grid as a user does: edit, leave.</summary>

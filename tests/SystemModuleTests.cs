@@ -25,27 +25,8 @@ namespace Tests
     /// the document manager and the data clean-up, opened as its menu opens them, against the SQL
     /// Server stand-in.
     /// </summary>
-    public class SystemModuleTests : IDisposable
+    public class SystemModuleTests : MainWindowTests
     {
-        private frmMain _main;
-
-        public SystemModuleTests()
-        {
-            Login("admin", "1234");
-        }
-
-        public void Dispose()
-        {
-            _main.Close();
-        }
-
-        private void Login(string user, string password)
-        {
-            Assert.True(new LoginSystemAuth().Login(new LoginUser { Account = user, Password = password }));
-            _main = new frmMain();
-            Assert.Empty(ModalDialogs.Run(_main.LoadModules));
-            _main.Show();
-        }
 
         private ToolStripMenuItem MenuItem(string name)
         {
@@ -56,18 +37,6 @@ namespace Tests
         {
             Assert.Empty(ModalDialogs.Run(MenuItem(menuItem).PerformClick));
             return Assert.IsType<T>(_main.ActiveMdiChild);
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static List<string> Click(Form form, string button)
-        {
-            ToolStripItem item = Find<ToolStrip>(form, "tsToolbar").Items[button];
-            Assert.True(item.Enabled, button);
-            return ModalDialogs.Run(item.PerformClick);
         }
 
         /// <summary>The node of the menu item of that name in the rights tree.</summary>
