@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AccountModule;
@@ -14,7 +15,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Library;
+using Library.UserControls;
 using Main;
+using Models;
 using Xunit;
 
 namespace Tests
@@ -91,6 +94,72 @@ namespace Tests
             Assert.Equal(new[] { "确定要删除单据[" + orderID + "]吗？" }, Click(form, "btnDelete"));
             Assert.Empty(Stored("tb_Account", orderID).Rows);
             Assert.Empty(Stored("tb_AccountDetail", orderID).Rows);
+        }
+
+        /// <summary>Clicks the button while a timer hands the picker it opens to onPicker (any other modal window is cancelled).</summary>
+        private static void Pick(Button button, Action<Form> onPicker)
+        {
+            HashSet<Form> seen = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && seen.Add(f)).ToList())
+                    {
+                        if (form is frmSelectBusinessDetail) form.BeginInvoke((Action)(() => onPicker(form)));
+                        else form.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                timer.Start();
+                button.PerformClick();
+            }
+        }
+
+        [Fact]
+        public void ReceiptPicksItsConnectedDocumentThroughThePicker()
+        {
+            frmAccountReceive form = Open<frmAccountReceive>("menuGetMoney");
+            string source = SaveVoucher(form, "C0001", "01", 60m, "02", 40m);
+            Assert.Empty(Click(form, "btnAdd"));
+            Pick(Find<ButtonEdit>(form, "txtConnectedID").Controls.OfType<Button>().Single(), picker =>
+            {
+                GridView vouchers = Grid(picker, "gcBusiness");
+                vouchers.FocusedRowHandle = vouchers.LocateByDisplayText(0, vouchers.Columns[0], source);
+                Find<SimpleButton>(picker, "btnOK").PerformClick();
+            });
+            Assert.Equal(source, Editor(form, "ConnectedID").EditValue);
+            Assert.Equal("C0001", Editor(form, "TraderID").EditValue);
+            Assert.Empty(Click(form, "btnSave"));
+            string orderID = ConvertEx.ToString(Editor(form, "OrderID").EditValue);
+            Assert.NotEqual(source, orderID);
+            DataRow voucher = Stored("tb_Account", orderID).Rows[0];
+            Assert.Equal(source, voucher["ConnectedID"]);
+            Assert.Equal(100m, voucher["Amount"]);
+            Assert.Equal(new object[] { 60m, 40m }, Stored("tb_AccountDetail", orderID).Rows.Cast<DataRow>().Select(r => r["Amount"]));
+        }
+
+        [Fact]
+        public void AttachmentAddedToAVoucherIsSavedAndReadBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "发票" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
+            frmAccountOtherPay form = Open<frmAccountOtherPay>("menuDailyPay");
+            Assert.Empty(Click(form, "btnAdd"));
+            ucAttachment attachments = Find<ucAttachment>(form, "ucAttachment1");
+            ToolStripItem add = All(attachments).OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "添加");
+            Assert.Empty(ModalDialogs.Run(add.PerformClick, fileName: file));
+            File.Delete(file);
+            All(form.Controls.Find("gcDetail", true)[0]).OfType<Button>().Single(b => b.Text == "+").PerformClick();
+            Grid(form, "gcDetail").SetRowCellValue(Grid(form, "gcDetail").FocusedRowHandle, "PayType", "01");
+            Grid(form, "gcDetail").SetRowCellValue(Grid(form, "gcDetail").FocusedRowHandle, "Amount", 20m);
+            Assert.Empty(Click(form, "btnSave"));
+            string orderID = ConvertEx.ToString(Editor(form, "OrderID").EditValue);
+
+            DataRow stored = new bllAccount("frmAccountOtherPay", -1).GetBusinessByKey(orderID, false).Tables[tb_AttachFile.__TableName].Rows.Cast<DataRow>().Single();
+            Assert.Equal(Path.GetFileName(file), stored[tb_AttachFile.FileName]);
+            Assert.Equal(new byte[] { 1, 2, 3 }, stored[tb_AttachFile.FileBody]);
+            Assert.Empty(Click(form, "btnEdit"));
+            Assert.Equal(Path.GetFileName(file), All(attachments).OfType<ListView>().Single().Items.Cast<ListViewItem>().Single().Text);
         }
 
         [Fact]

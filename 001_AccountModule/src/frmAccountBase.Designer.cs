@@ -54,7 +54,7 @@ namespace AccountModule
             this.labHappenDay = new System.Windows.Forms.Label();
             this.txtHappenDay = new DevExpress.XtraEditors.DateEdit();
             this.labConnectedID = new System.Windows.Forms.Label();
-            this.txtConnectedID = new DevExpress.XtraEditors.TextEdit();
+            this.txtConnectedID = new DevExpress.XtraEditors.ButtonEdit();
             this.labAmount = new System.Windows.Forms.Label();
             this.txtAmount = new DevExpress.XtraEditors.TextEdit();
             this.labCustomer = new System.Windows.Forms.Label();
@@ -80,6 +80,9 @@ namespace AccountModule
             this.colD_Remark = new DevExpress.XtraGrid.Columns.GridColumn();
             this.LookUpEditPayType = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.LookUpEditAccount = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.xtraTabAttachFile = new DevExpress.XtraTab.XtraTabControl();
+            this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
+            this.ucAttachment1 = new Library.UserControls.ucAttachment();
             this.tpSummary.SuspendLayout();
             this.tpDetail.SuspendLayout();
             this.pnlSummary.SuspendLayout();
@@ -98,6 +101,9 @@ namespace AccountModule
             this.pcEdit.SuspendLayout();
             this.gcDetail.BeginInit();
             this.gvDetail.BeginInit();
+            this.xtraTabAttachFile.BeginInit();
+            this.xtraTabAttachFile.SuspendLayout();
+            this.xtraTabPage1.SuspendLayout();
             this.SuspendLayout();
             // 
             // tpSummary
@@ -404,6 +410,7 @@ namespace AccountModule
             // 
             this.panelDetailPage.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.panelDetailPage.Controls.Add(this.gcDetail);
+            this.panelDetailPage.Controls.Add(this.xtraTabAttachFile);
             this.panelDetailPage.Controls.Add(this.pcEdit);
             this.panelDetailPage.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelDetailPage.Location = new System.Drawing.Point(0, 0);
@@ -486,8 +493,12 @@ namespace AccountModule
             // 
             this.txtConnectedID.Location = new System.Drawing.Point(542, 8);
             this.txtConnectedID.Name = "txtConnectedID";
+            this.txtConnectedID.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             this.txtConnectedID.Size = new System.Drawing.Size(140, 21);
             this.txtConnectedID.TabIndex = 2;
+            this.txtConnectedID.ToolTip = "选择关联单据";
+            this.txtConnectedID.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.txtConnectedID_ButtonClick);
             // 
             // labAmount
             // 
@@ -626,6 +637,34 @@ namespace AccountModule
             this.txtAppDate.Size = new System.Drawing.Size(140, 21);
             this.txtAppDate.TabIndex = 10;
             // 
+            // xtraTabAttachFile
+            // 
+            this.xtraTabAttachFile.Dock = System.Windows.Forms.DockStyle.Right;
+            this.xtraTabAttachFile.Location = new System.Drawing.Point(691, 95);
+            this.xtraTabAttachFile.Name = "xtraTabAttachFile";
+            this.xtraTabAttachFile.SelectedTabPage = this.xtraTabPage1;
+            this.xtraTabAttachFile.Size = new System.Drawing.Size(240, 470);
+            this.xtraTabAttachFile.TabIndex = 17;
+            this.xtraTabAttachFile.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.xtraTabPage1});
+            // 
+            // xtraTabPage1
+            // 
+            this.xtraTabPage1.Controls.Add(this.ucAttachment1);
+            this.xtraTabPage1.Name = "xtraTabPage1";
+            this.xtraTabPage1.Size = new System.Drawing.Size(233, 440);
+            this.xtraTabPage1.Text = "附件";
+            // 
+            // ucAttachment1
+            // 
+            this.ucAttachment1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucAttachment1.Location = new System.Drawing.Point(0, 0);
+            this.ucAttachment1.MinimumSize = new System.Drawing.Size(233, 93);
+            this.ucAttachment1.Name = "ucAttachment1";
+            this.ucAttachment1.Padding = new System.Windows.Forms.Padding(2);
+            this.ucAttachment1.Size = new System.Drawing.Size(233, 440);
+            this.ucAttachment1.TabIndex = 0;
+            // 
             // gcDetail
             // 
             this.gcDetail.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -644,7 +683,7 @@ namespace AccountModule
             this.gcDetail.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.LookUpEditPayType,
             this.LookUpEditAccount});
-            this.gcDetail.Size = new System.Drawing.Size(931, 470);
+            this.gcDetail.Size = new System.Drawing.Size(691, 470);
             this.gcDetail.TabIndex = 16;
             this.gcDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvDetail});
@@ -754,6 +793,9 @@ namespace AccountModule
             this.pcEdit.ResumeLayout(false);
             this.gcDetail.EndInit();
             this.gvDetail.EndInit();
+            this.xtraTabAttachFile.EndInit();
+            this.xtraTabAttachFile.ResumeLayout(false);
+            this.xtraTabPage1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -795,7 +837,7 @@ namespace AccountModule
         private System.Windows.Forms.Label labHappenDay;
         private DevExpress.XtraEditors.DateEdit txtHappenDay;
         private System.Windows.Forms.Label labConnectedID;
-        private DevExpress.XtraEditors.TextEdit txtConnectedID;
+        private DevExpress.XtraEditors.ButtonEdit txtConnectedID;
         private System.Windows.Forms.Label labAmount;
         private DevExpress.XtraEditors.TextEdit txtAmount;
         protected System.Windows.Forms.Label labCustomer;
@@ -821,5 +863,8 @@ namespace AccountModule
         private DevExpress.XtraGrid.Columns.GridColumn colD_Remark;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit LookUpEditPayType;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit LookUpEditAccount;
+        private DevExpress.XtraTab.XtraTabControl xtraTabAttachFile;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+        private Library.UserControls.ucAttachment ucAttachment1;
     }
 }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Business;
 using Common;
 using Core.Interfaces;
+using DevExpress.XtraEditors;
 using Library;
 using Models;
 
@@ -14,6 +15,7 @@ namespace AccountModule
     /// one tb_Account row with its tb_AccountDetail lines (pay type, money account, amount); it is
     /// saved through bllAccount under the form's name, which gives the number prefix (AR, AP, OP,
     /// OR, GZ). Approving it moves the money accounts by the lines' amounts times IsAddMoney.
+    /// Its attachments (tb_AttachFile) are stored under its number after it is saved.
     /// </summary>
     public partial class frmAccountBase : frmBaseBusinessForm
     {
@@ -108,6 +110,8 @@ namespace AccountModule
         {
             gcDetail.DataSource = null;
             gcDetail.DataSource = dataSource.Tables[tb_AccountDetail.__TableName];
+            ucAttachment1.StorateStrategy.AttachmentStorage = dataSource.Tables[tb_AttachFile.__TableName];
+            ucAttachment1.DoBindDataSource();
         }
 
         /// <summary>Number, amount and approval are not typed in; the creator only by an administrator.</summary>
@@ -122,6 +126,7 @@ namespace AccountModule
             txtCreatedBy.Enabled = Loginer.CurrentUser.IsAdmin();
             txtCreationDate.Enabled = Loginer.CurrentUser.IsAdmin();
             lbStateName.Text = UpdateTypeName;
+            ucAttachment1.DoSetButtonState(_UpdateType);
         }
 
         /// <summary>buttonIndex 0 appends a line, 1 inserts it at the focused line.</summary>
@@ -185,6 +190,12 @@ namespace AccountModule
             SaveResult result = _BLL.Save(ds);
             if (result.Success)
             {
+                // The files added while editing get the number the save gave; removed ones are deleted.
+                DataTable files = ucAttachment1.StorateStrategy.AttachmentStorage;
+                foreach (DataRow file in files.Rows)
+                    if (file.RowState == DataRowState.Added) file[tb_AttachFile.DocID] = result.DocNo;
+                _BLL.SaveAttachedFile(files);
+                files.AcceptChanges();
                 if (_UpdateType == UpdateType.Add)
                     _BLL.DataBindRow[tb_Account.__KeyName] = result.DocNo;
                 UpdateSummaryRow(_BLL.DataBindRow);
@@ -228,6 +239,34 @@ namespace AccountModule
             gvDetail.FocusedColumn = column;
             Msg.Warning(message);
             return false;
+        }
+
+        private void txtConnectedID_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            frmSelectBusinessDetail.Execute(sender as ButtonEdit, _BLL as ISelectBusinessDetailable, BusinessDetailCallBack, Name);
+        }
+
+        /// <summary>
+        /// The picked voucher (bllAccount.SelectBusinessDetail: its lines with the trader as Trader)
+        /// gives the connected number, the trader, and lines of the same pay types, accounts and
+        /// amounts in place of the lines there were.
+        /// </summary>
+        private void BusinessDetailCallBack(DataTable lines)
+        {
+            if (lines == null || lines.Rows.Count == 0) return;
+            SetEditorBindingValue(txtConnectedID, lines.Rows[0][tb_AccountDetail.OrderID]);
+            SetEditorBindingValue(txtCustomer, lines.Rows[0]["Trader"]);
+            DataTable detail = _BLL.CurrentBusiness.Tables[tb_AccountDetail.__TableName];
+            for (int i = detail.Rows.Count - 1; i >= 0; i--)
+                if (detail.Rows[i].RowState != DataRowState.Deleted) detail.Rows[i].Delete();
+            foreach (DataRow line in lines.Rows)
+            {
+                CreateOneDetail(0);
+                gvDetail.SetRowCellValue(gvDetail.FocusedRowHandle, colD_PayType, line[tb_AccountDetail.PayType]);
+                gvDetail.SetRowCellValue(gvDetail.FocusedRowHandle, colD_Account, line[tb_AccountDetail.Account]);
+                gvDetail.SetRowCellValue(gvDetail.FocusedRowHandle, colD_Amount, line[tb_AccountDetail.Amount]);
+            }
+            gvDetail.UpdateCurrentRow();
         }
 
         /// <summary>Print, preview and design pass modes 0, 1 and 2 on the same report.</summary>

@@ -12,7 +12,7 @@ namespace Business
     /// <summary>
     /// 资金账户业务逻辑处理
     /// </summary>
-    public class bllAccount : bllBaseBusiness
+    public class bllAccount : bllBaseBusiness, Core.Interfaces.ISelectBusinessDetailable
     {
         protected int _IsAddMoney = 0;
         public bllAccount(string CurrentFormName,int IsAddMoney)
