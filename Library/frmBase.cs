@@ -22,13 +22,14 @@ namespace Library
 
         protected override void OnLoad(EventArgs e)
         {
-            FitLabels(this);
             base.OnLoad(e);
+            FitLabels(this);
         }
 
         /// <summary>
         /// Mono's Label draws no text that is taller than the label, and the designers size labels
-        /// 14 pixels high: such a label grows to its preferred height about its middle.
+        /// 14 pixels high: such a label grows to its preferred height about its middle, once the
+        /// Load handlers have put in the texts of the current language.
         /// </summary>
         private static void FitLabels(Control parent)
         {

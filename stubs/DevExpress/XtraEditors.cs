@@ -222,6 +222,13 @@ namespace DevExpress.XtraEditors
             Box.AcceptsReturn = true;
             Box.ScrollBars = ScrollBars.Vertical;
         }
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            // Mono's multi-line TextBox takes back its last set height when its handle is made,
+            // which docking does not set: set here, it keeps the editor's height.
+            Box.Height = ClientSize.Height;
+            base.OnSizeChanged(e);
+        }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
     }
@@ -247,8 +254,15 @@ namespace DevExpress.XtraEditors
             if (shown != buttonsShown) RebuildButtons(p);
             buttonsShown = shown;
             base.OnPropertiesChanged();
-            if (p.TextEditStyle != TextEditStyles.Standard) Box.ReadOnly = true;
-            Box.Visible = p.TextEditStyle != TextEditStyles.HideTextEditor;
+            if (p.TextEditStyle == TextEditStyles.Standard) return;
+            // Only typing is locked: the text shows, and the box looks editable unless ReadOnly.
+            Box.ReadOnly = true;
+            Box.BackColor = p.ReadOnly || !Enabled ? SystemColors.Control : SystemColors.Window;
+        }
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            OnPropertiesChanged();
         }
         void RebuildButtons(RepositoryItemButtonEdit p)
         {
@@ -308,7 +322,7 @@ namespace DevExpress.XtraEditors
             };
             Box.Click += delegate
             {
-                if (Properties.TextEditStyle == TextEditStyles.DisableTextEditor) ShowPopup();
+                if (Properties.TextEditStyle != TextEditStyles.Standard) ShowPopup();
             };
         }
         protected override void OnHandleCreated(EventArgs e)
@@ -323,6 +337,7 @@ namespace DevExpress.XtraEditors
             Control content = CreatePopupControl();
             if (content == null) return;
             if (dropDown == null) dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = false };
+            dropDown.Font = content.Font; // the drop-down passes its own font on to the content
             dropDown.Items.Clear();
             dropDown.Items.Add(new ToolStripControlHost(content) { AutoSize = false, Size = content.Size, Margin = Padding.Empty, Padding = Padding.Empty });
             dropDown.Size = new Size(content.Width + 2, content.Height + 2);
@@ -379,7 +394,8 @@ namespace DevExpress.XtraEditors
         }
         internal override Control CreatePopupControl()
         {
-            MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            // Mono's calendar draws no days in a font under 10.5 points.
+            MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(Font.FontFamily, 10.5f) };
             calendar.Size = new Size(calendar.SingleMonthSize.Width + 40, calendar.SingleMonthSize.Height + 30);
             if (EditValue is DateTime) calendar.SetDate(DateTime);
             calendar.DateSelected += delegate(object s, DateRangeEventArgs e) { AcceptPopupValue(e.Start.Date); };
@@ -396,7 +412,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
         internal override Control CreatePopupControl()
         {
-            ListBox list = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.None };
+            ListBox list = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.None, Font = Font };
             foreach (object item in Properties.Items) list.Items.Add(item);
             list.SelectedItem = EditValue;
             list.Size = PopupSize(Math.Min(200, Math.Max(1, list.Items.Count) * (list.ItemHeight + 4) + 6));
@@ -430,7 +446,7 @@ namespace DevExpress.XtraEditors
         {
             if (popupGrid == null)
             {
-                popupGrid = new GridControl();
+                popupGrid = new GridControl { Font = Font };
                 popupGrid.Grid.CellClick += delegate(object s, DataGridViewCellEventArgs e)
                 {
                     if (e.RowIndex >= 0) AcceptRow(e.RowIndex);
@@ -552,6 +568,8 @@ namespace DevExpress.XtraEditors
         {
             picture.Dock = DockStyle.Fill;
             picture.SizeMode = PictureBoxSizeMode.Zoom;
+            picture.BorderStyle = BorderStyle.Fixed3D;
+            picture.BackColor = SystemColors.Window;
             Controls.Add(picture);
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPictureEdit(); }
@@ -615,11 +633,22 @@ namespace DevExpress.XtraEditors
                     : value == ImageLocation.MiddleLeft ? TextImageRelation.ImageBeforeText : TextImageRelation.Overlay;
             }
         }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            // Mono lays a button's text in the client area less 4 pixels a side and drops a line
+            // taller than that (Chinese text on a 22-pixel button): such a text is drawn here.
+            if (Image == null && Text.Length > 0 && TextRenderer.MeasureText(Text, Font).Height > ClientSize.Height - 8)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
     }
 
+    /// <summary>A label; it sizes itself to its text, as the designers' sizes assume.</summary>
     public class LabelControl : Label
     {
         readonly AppearanceObject appearance = new AppearanceObject();
+        public LabelControl() { AutoSize = true; }
         public AppearanceObject Appearance { get { return appearance; } }
         public string ToolTip
         {
