@@ -2,18 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Business;
 using Common;
 using Core.BLL_Base;
 using Core.Interfaces;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using GridLookUpEdit_MultiAutoSearch;
 
 namespace Library
 {
@@ -24,6 +20,8 @@ namespace Library
     public class frmBaseBusinessForm : frmBaseDataForm, IBusinessSupportable
     {
         protected bllBaseBusiness _BLL;
+        /// <summary>The detail grid, whose captions name the columns of an imported sheet</summary>
+        protected GridView _DetailView;
         /// <summary>Shows UpdateTypeName</summary>
         protected Label lbStateName;
 
@@ -35,93 +33,16 @@ namespace Library
         }
 
         /// <summary>
-        /// A form that has not set _BLL up itself (the sales documents' Load handlers only call
-        /// base.InitializeForm) gets its business object, grids, lookups and handlers from here,
-        /// found by their names. Then: an empty document, the toolbar, and the documents found.
+        /// The form sets _BLL, _SummaryView, _DetailView, _ActiveEditor, its handlers and lookups
+        /// in its own override, then calls this: an empty document, the toolbar, the documents found.
         /// </summary>
         protected override void InitializeForm()
         {
-            if (_BLL == null)
-            {
-                _BLL = new bllBusiness(Name, Name == "frmBusinessDO" ? -1 : Name == "frmBusinessDR" ? 1 : 0);
-                InitializeByName();
-            }
             _BLL.GetBusinessByKey("-", true);
             DoBindingSummaryEditor(_BLL.DataBinder);
             DoBindingDetailGrid(_BLL.CurrentBusiness);
             base.InitializeForm();
             ShowSummary();
-        }
-
-        /// <summary>Lookups of the document forms: cache table, display and value field, then the editors.</summary>
-        private static readonly string[][] Lookups =
-        {
-            new[] { "Trader", "TraderName", "TraderID", "txtCustomer", "txt_CustomerID", "LookUpEditTraderName" },
-            new[] { "Warehouse", "WarehouseName", "WarehouseID", "txtWarehouse", "txt_Warehouse", "LookUpEditWarehouseID" },
-            new[] { "Person", "PersonName", "PersonID", "txtSalesman", "txt_Salesman", "LookUpEditPerson" },
-            new[] { "MyUser", "UserName", "UserID", "txtCreatedBy", "txtAppUser", "LookUpEditAppUser", "LookUpEditCreatedBy" },
-            new[] { "AppFlag", "FlagState", "AppFlag", "LookUpEditFlagApp" },
-        };
-
-        private object GetField(string name)
-        {
-            FieldInfo field = GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            return field == null ? null : field.GetValue(this);
-        }
-
-        /// <summary>Adds the form's method of that name (if it has one) to the event.</summary>
-        private void WireEvent(object target, string eventName, string methodName)
-        {
-            MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            EventInfo evt = target == null ? null : target.GetType().GetEvent(eventName);
-            if (method != null && evt != null) evt.AddEventHandler(target, Delegate.CreateDelegate(evt.EventHandlerType, this, method));
-        }
-
-        private void InitializeByName()
-        {
-            GridView gvSummary = GetField("gvSummary") as GridView;
-            GridView gvDetail = GetField("gvDetail") as GridView;
-            GridControl gcDetail = GetField("gcDetail") as GridControl;
-            _ActiveEditor = GetField("txtCustomer") as Control;
-            BindingSummarySearchPanel(GetField("btnQuery") as SimpleButton, GetField("btnEmpty") as SimpleButton, null, GetField("gcFindGroup") as PanelControl);
-            if (gvSummary != null)
-            {
-                _SummaryView = new DevGridView(gvSummary);
-                gvSummary.FocusedRowChanged += gvSummary_FocusedRowChanged;
-                gvSummary.CustomDrawRowIndicator += GridMovetor.gvDetail_CustomDrawRowIndicator;
-            }
-            if (gvDetail != null && gcDetail != null)
-            {
-                gvDetail.KeyDown += GridMovetor.OnDetailGridViewKeyDown;
-                gvDetail.CustomDrawRowIndicator += GridMovetor.gvDetail_CustomDrawRowIndicator;
-                frmGridCustomize.RegisterGrid(gvDetail);
-                DevStyle.SetGridControlLayout(gcDetail, true);
-                DevStyle.SetDetailGridViewLayout(gvDetail);
-                gcDetail.EmbeddedNavigator.ButtonClick += OnEmbeddedNavigatorButtonClick;
-                WireEvent(gvDetail, "CellValueChanged", "OnCellValueChanged");
-                WireEvent(gvDetail, "ValidatingEditor", "gvDetail_ValidatingEditor");
-                foreach (GridColumn col in gvDetail.Columns)
-                {
-                    if (!(col.ColumnEdit is RepositoryItemCustomGridLookUpEdit)) continue;
-                    WireEvent(col.ColumnEdit, "Validating", "OnStockCode_Validating");
-                    // The service document's colD_ServiceID holds a ServiceID in its GoodsID field.
-                    bool service = col.FieldName == "ServiceID" || col.Name == "colD_ServiceID";
-                    DataBinder.BindingLookupEditDataSource((RepositoryItemLookUpEditBase)col.ColumnEdit, service ? DataDictCache.Cache.Service : DataDictCache.Cache.Goods,
-                        service ? "ServiceID" : col.FieldName, service ? "ServiceID" : col.FieldName);
-                }
-            }
-            WireEvent(GetField("txtConnectedID"), "ButtonClick", "txtConnectedID_ButtonClick");
-            WireEvent(GetField("ucAttachment1"), "OnPostAttachmentData", "ucAttachment1_OnPostAttachmentData");
-            foreach (string[] lookup in Lookups)
-            {
-                DataTable table = (DataTable)typeof(DataDictCache).GetProperty(lookup[0]).GetValue(DataDictCache.Cache, null);
-                for (int i = 3; i < lookup.Length; i++)
-                {
-                    object editor = GetField(lookup[i]);
-                    if (editor is LookUpEditBase) DataBinder.BindingLookupEditDataSource((LookUpEditBase)editor, table, lookup[1], lookup[2]);
-                    else if (editor is RepositoryItemLookUpEditBase) DataBinder.BindingLookupEditDataSource((RepositoryItemLookUpEditBase)editor, table, lookup[1], lookup[2]);
-                }
-            }
         }
 
         protected override void InitButtons()
@@ -327,7 +248,7 @@ namespace Library
         /// <summary>Lines from an Excel sheet: GoodsID (or barcode), Qty and optionally Price, by field name or caption.</summary>
         public override void DoImport(IButtonInfo sender)
         {
-            DataTable table = ImportExcel(GetField("gvDetail") as GridView);
+            DataTable table = ImportExcel(_DetailView);
             if (table == null) return;
             if (!table.Columns.Contains("GoodsID")) throw new Exception("数据源中缺少字段:[GoodsID]");
             AddGoodsLines(table);

@@ -205,6 +205,11 @@ namespace Tests
             }));
             Assert.Equal(orderNo, Editor(form, "ConnectedID").EditValue);
             Assert.Equal("C0001", Editor(form, "TraderID").EditValue);
+            DataView customers = (DataView)((LookUpEditBase)Editor(form, "TraderID")).Properties.DataSource;
+            Assert.DoesNotContain(customers.Cast<DataRowView>(), r => (string)r["TraderID"] == "S0001");
+            GridControl grid = Find<GridControl>(form, "gcDetail");
+            Assert.Empty(TypeCell(grid, 0, "Price", "80"));
+            Assert.Equal(0.8m, ConvertEx.ToDecimal(((GridView)grid.MainView).GetDataRow(0)["Discount"]));
             Assert.Empty(Click(form, "btnSave"));
             string docNo = DocNo(form);
             Assert.StartsWith("DO", docNo);
@@ -214,6 +219,8 @@ namespace Tests
             DataRow line = Assert.Single(Lines(docNo).Rows.Cast<DataRow>());
             Assert.Equal("G0001", line["GoodsID"]);
             Assert.Equal(4m, ConvertEx.ToDecimal(line["Qty"]));
+            Assert.Equal(80m, ConvertEx.ToDecimal(line["Price"]));
+            Assert.Equal(320m, ConvertEx.ToDecimal(Header(docNo).Rows[0]["Amount"]));
 
             List<string> paid = Click(form, "btnPayment", dialog =>
             {

@@ -26,6 +26,48 @@ namespace SalesModule
         {
             this.InitializeForm();
         }
+
+        protected override void InitializeForm()
+        {
+            _BLL = new bllBusiness(this.Name, 1);
+            _SummaryView = new DevGridView(gvSummary);
+            _DetailView = gvDetail;
+            _ActiveEditor = txtCustomer;
+            BindingSummarySearchPanel(btnQuery, btnEmpty, null, gcFindGroup);
+            gvSummary.FocusedRowChanged += gvSummary_FocusedRowChanged;
+            gvSummary.CustomDrawRowIndicator += GridMovetor.gvDetail_CustomDrawRowIndicator;
+            gvDetail.KeyDown += GridMovetor.OnDetailGridViewKeyDown;
+            gvDetail.CustomDrawRowIndicator += GridMovetor.gvDetail_CustomDrawRowIndicator;
+            frmGridCustomize.RegisterGrid(gvDetail);
+            DevStyle.SetGridControlLayout(gcDetail, true);
+            DevStyle.SetDetailGridViewLayout(gvDetail);
+            gcDetail.EmbeddedNavigator.ButtonClick += OnEmbeddedNavigatorButtonClick;
+            gvDetail.CellValueChanged += OnCellValueChanged;
+            txtConnectedID.ButtonClick += txtConnectedID_ButtonClick;
+            colD_GoodsID.ColumnEdit.Validating += OnStockCode_Validating;
+            ucAttachment1.OnPostAttachmentData += ucAttachment1_OnPostAttachmentData;
+
+            DataBinder.BindingLookupEditDataSource(CustomGridLookUpEditGoodsID, DataDictCache.Cache.Goods, "GoodsID", "GoodsID");
+            // Only traders in these grades are offered as customers.
+            DataView customers = new DataView(DataDictCache.Cache.Trader);
+            customers.RowFilter = " TraderGrade in (1,2,4,8,2048,4096,8192,16384) ";
+            DataBinder.BindingLookupEditDataSource(txtCustomer, customers, "TraderName", "TraderID");
+            DataBinder.BindingLookupEditDataSource(txt_CustomerID, customers, "TraderName", "TraderID");
+            DataBinder.BindingLookupEditDataSource(LookUpEditTraderName, DataDictCache.Cache.Trader, "TraderName", "TraderID");
+            DataBinder.BindingLookupEditDataSource(txtWarehouse, DataDictCache.Cache.Warehouse, "WarehouseName", "WarehouseID");
+            DataBinder.BindingLookupEditDataSource(txt_Warehouse, DataDictCache.Cache.Warehouse, "WarehouseName", "WarehouseID");
+            DataBinder.BindingLookupEditDataSource(LookUpEditWarehouseID, DataDictCache.Cache.Warehouse, "WarehouseName", "WarehouseID");
+            DataBinder.BindingLookupEditDataSource(txtSalesman, DataDictCache.Cache.Person, "PersonName", "PersonID");
+            DataBinder.BindingLookupEditDataSource(txt_Salesman, DataDictCache.Cache.Person, "PersonName", "PersonID");
+            DataBinder.BindingLookupEditDataSource(LookUpEditPerson, DataDictCache.Cache.Person, "PersonName", "PersonID");
+            DataBinder.BindingLookupEditDataSource(txtCreatedBy, DataDictCache.Cache.MyUser, "UserName", "UserID");
+            DataBinder.BindingLookupEditDataSource(txtAppUser, DataDictCache.Cache.MyUser, "UserName", "UserID");
+            DataBinder.BindingLookupEditDataSource(LookUpEditCreatedBy, DataDictCache.Cache.MyUser, "UserName", "UserID");
+            DataBinder.BindingLookupEditDataSource(LookUpEditAppUser, DataDictCache.Cache.MyUser, "UserName", "UserID");
+            DataBinder.BindingLookupEditDataSource(LookUpEditFlagApp, DataDictCache.Cache.AppFlag, "FlagState", "AppFlag");
+            base.InitializeForm();
+        }
+
         #endregion
 
         #region 设置货号
