@@ -338,6 +338,13 @@ namespace Library
             if (_ActiveEditor != null) _ActiveEditor.Focus();
         }
 
+        /// <summary>What follows a successful save: the sale, paid at the till, is approved.</summary>
+        public override void DoSave(IButtonInfo sender)
+        {
+            _BLL.ApprovalBusiness(_BLL.DataBindRow);
+            base.DoSave(sender);
+        }
+
         /// <summary>Drops the sale and starts a new one.</summary>
         public override void DoCancel(IButtonInfo sender)
         {

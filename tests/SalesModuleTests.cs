@@ -263,9 +263,9 @@ namespace Tests
         public void PosSaleIsPaidInTwoWaysAndPrintsItsReceipt()
         {
             frmBusinessPOS form = Open<frmBusinessPOS>("menuItemPOS");
-            TextEdit barcode = Find<TextEdit>(form, "txtBarcode");
-            barcode.EditValue = "6900000000001";
-            Assert.Empty(Run(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barcode, new object[] { new KeyEventArgs(Keys.Enter) })));
+            string warehouse = ConvertEx.ToString(Editor(form, "WarehouseID").EditValue);
+            decimal stock = Business.DataDictCache.GetStockBy("G0001", warehouse);
+            Scan(form, "6900000000001");
             List<string> receipt = new List<string>();
             Assert.Empty(Run(Find<SimpleButton>(form, "btnCollectMoney").PerformClick, dialog =>
             {
@@ -285,13 +285,48 @@ namespace Tests
             }));
             string docNo = receipt.Single(t => t.StartsWith("单号：")).Substring(3);
             Assert.StartsWith("DO", docNo);
-            Assert.Equal(100m, ConvertEx.ToDecimal(Header(docNo).Rows[0]["Amount"]));
+            DataRow header = Header(docNo).Rows[0];
+            Assert.Equal(100m, ConvertEx.ToDecimal(header["Amount"]));
+            Assert.Equal("Y", header["AppFlag"]);
+            Assert.Equal(100m, ConvertEx.ToDecimal(header["Payment"]));
+            Assert.Equal(0m, ConvertEx.ToDecimal(header["Balance"]));
             DataRow voucher = Stored("SELECT * FROM tb_Account WHERE ConnectedID=@key", docNo).Rows[0];
             Assert.StartsWith("PS", (string)voucher["OrderID"]);
             Assert.Equal(100m, ConvertEx.ToDecimal(voucher["Amount"]));
             DataTable paid = Stored("SELECT PayType, Account, Amount FROM tb_AccountDetail WHERE OrderID=@key ORDER BY PayType", (string)voucher["OrderID"]);
             Assert.Equal(new[] { "01 Cash 50", "02 Bank 50" }, paid.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + ConvertEx.ToDecimal(r[2]).ToString("0.##")));
             Assert.Empty(((DataTable)Find<GridControl>(form, "gcDetail").DataSource).Rows);
+
+            // The member's ID, scanned after the goods, reprices the line by the member's discount 0.9.
+            Scan(form, "6900000000001");
+            Scan(form, "V0001");
+            Assert.Equal(90m, ConvertEx.ToDecimal(((DataTable)Find<GridControl>(form, "gcDetail").DataSource).Rows[0]["Price"]));
+            Assert.Empty(Run(Find<SimpleButton>(form, "btnCollectMoney").PerformClick, dialog =>
+            {
+                if (dialog is frmPaymentPOS)
+                {
+                    ((DataTable)Find<GridControl>(dialog, "gcPayment").DataSource).Rows[0]["Amount"] = 90m;
+                    Find<SimpleButton>(dialog, "btnOK").PerformClick();
+                }
+                else
+                    dialog.Close();
+            }));
+            DataRow member = Stored("SELECT * FROM tb_Business WHERE TraderID=@key", "V0001").Rows[0];
+            Assert.Equal(90m, ConvertEx.ToDecimal(member["Amount"]));
+            Assert.Equal("Y", member["AppFlag"]);
+            Assert.Equal(90m, ConvertEx.ToDecimal(member["Payment"]));
+            Assert.Equal(stock - 2, Business.DataDictCache.GetStockBy("G0001", warehouse));
+            DataTable owing = Server.DataAccess.dalCommonService.SearchOutstanding("AR", "", DateTime.Today.AddDays(-1), DateTime.Today, "");
+            foreach (string sale in new[] { docNo, (string)member["OrderID"] })
+                Assert.Equal(0m, ConvertEx.ToDecimal(owing.Select("OrderID='" + sale + "'").Single()["Balance"]));
+        }
+
+        /// <summary>Scans the code into the POS barcode box and presses Enter.</summary>
+        private static void Scan(Form form, string code)
+        {
+            TextEdit barcode = Find<TextEdit>(form, "txtBarcode");
+            barcode.EditValue = code;
+            Assert.Empty(Run(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barcode, new object[] { new KeyEventArgs(Keys.Enter) })));
         }
 
         [Fact]

@@ -1228,6 +1228,7 @@ namespace SalesModule
             Library.DevStyle.SetDetailGridViewLayout(gvDetail);
             gcDetail.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.OnEmbeddedNavigatorButtonClick);
             gvDetail.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(OnCellValueChanged);
+            txtCustomer.EditValueChanged += new EventHandler(txtCustomer_EditValueChanged);
 
             //3.初始化主表、明细表外键控件数据源（为可重用性考虑，此处放置于初始化）
             DataBinder.BindingLookupEditDataSource(txtCreatedBy, DataDictCache.Cache.MyUser, "UserName", "UserID");

@@ -101,12 +101,18 @@ namespace Core.DAL_Base
 
                 UpdateTables(tran, t => new GenerateSqlCmdByTableFields(t == tb_Account.__TableName ? typeof(tb_Account) : typeof(tb_AccountDetail)), head, detail);
 
-                SqlCommand cmd = new SqlCommand("UPDATE tb_Business SET Payment=ISNULL(Payment,0)+@Amount,Balance=ISNULL(Amount,0)-ISNULL(Payment,0)-@Amount WHERE OrderID=@OrderID", tran.Connection, tran);
-                cmd.Parameters.Add("@Amount", SqlDbType.Decimal).Value = amount;
-                cmd.Parameters.Add("@OrderID", SqlDbType.NVarChar).Value = orderID;
-                cmd.ExecuteNonQuery();
+                RecordPayment(tran, orderID, amount);
                 return "收款成功！单号:" + payNo;
             });
+        }
+
+        /// <summary>The document's Payment grows by the amount paid and its Balance falls by it.</summary>
+        protected static void RecordPayment(SqlTransaction tran, string orderID, decimal amount)
+        {
+            SqlCommand cmd = new SqlCommand("UPDATE tb_Business SET Payment=ISNULL(Payment,0)+@Amount,Balance=ISNULL(Amount,0)-ISNULL(Payment,0)-@Amount WHERE OrderID=@OrderID", tran.Connection, tran);
+            cmd.Parameters.Add("@Amount", SqlDbType.Decimal).Value = amount;
+            cmd.Parameters.Add("@OrderID", SqlDbType.NVarChar).Value = orderID;
+            cmd.ExecuteNonQuery();
         }
 
         /// <summary>快速新增客户. Returns "" on success.</summary>
@@ -176,7 +182,7 @@ namespace Core.DAL_Base
     /// <summary>
     /// 收银单: Tables are tb_Business, tb_BusinessDetail, tb_Account, tb_AccountDetail. A new
     /// payment voucher gets a "PS" number and the sale's number as ConnectedID; new payment
-    /// lines get the voucher's number.
+    /// lines get the voucher's number, and the sale records what its vouchers paid.
     /// </summary>
     public class dalBasePOS : dalBaseBusiness
     {
@@ -191,9 +197,11 @@ namespace Core.DAL_Base
             {
                 string docNo = NumberSummary(tran, data.Tables[0].Rows[0], currentFormName);
                 StampOrderID(data.Tables[1], docNo);
+                decimal paid = 0;
                 foreach (DataRow row in data.Tables[2].Rows)
                 {
                     if (row.RowState != DataRowState.Added) continue;
+                    paid += ConvertEx.ToDecimal(row[tb_Account.Amount]);
                     string payNo = GetNumber(tran, "PS");
                     row[tb_Account.OrderID] = payNo;
                     row[tb_Account.ConnectedID] = docNo;
@@ -202,6 +210,7 @@ namespace Core.DAL_Base
                             line[tb_AccountDetail.OrderID] = payNo;
                 }
                 UpdateTables(tran, CreateSqlGenerator, data.Tables[0], data.Tables[1], data.Tables[2], data.Tables[3]);
+                RecordPayment(tran, docNo, paid);
                 return new SaveResult { Success = true, DocNo = docNo };
             });
         }
