@@ -78,7 +78,7 @@ namespace Tests
         [InlineData("menuWarehouse", "tb_Warehouse", "WarehouseID=WF01;WarehouseName=表单仓库", "WarehouseName=表单仓库二")]
         [InlineData("menuMyAccount", "tb_MyAccount", "AccountID=AF01;AccountName=表单账户;AccountType=Bank", "AccountName=表单账户二")]
         [InlineData("menuPayType", "tb_PayType", "PayTypeID=F1;PayTypeName=表单支付;AccountID=Cash", "PayTypeName=表单支付二")]
-        [InlineData("menuService", "tb_Service", "ServiceID=SF01;ServiceName=表单服务;Unit=次", "ServiceName=表单服务二")]
+        [InlineData("menuService", "tb_Goods", "GoodsID=SF01;GoodsName=表单服务;Unit=次", "GoodsName=表单服务二")]
         public void FormAddsFindsChangesAndDeletesARecord(string menuItem, string table, string values, string changes)
         {
             frmBaseDataDictionary form = Open(menuItem);

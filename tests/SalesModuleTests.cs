@@ -260,6 +260,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ServiceKeptInTheDictionaryIsOfferedAtItsMemberPrice()
+        {
+            ((ToolStripMenuItem)_main.MainMenu.Items["DataDictionary"]).DropDownItems["menuService"].PerformClick();
+            Form services = _main.ActiveMdiChild;
+            Assert.Empty(Click(services, "btnAdd"));
+            foreach (string[] value in new[] { new[] { "GoodsID", "SF02" }, new[] { "GoodsName", "安装服务" }, new[] { "Unit", "次" }, new[] { "TagPrice", "60" }, new[] { "MemberPrice", "40" } })
+                Editor(services, value[0]).EditValue = value[1];
+            Assert.Empty(Click(services, "btnSave"));
+            Assert.Equal("Service", Stored("SELECT * FROM tb_Goods WHERE GoodsID=@key", "SF02").Rows[0]["AttributeCodes"]);
+
+            frmBusinessRP form = Open<frmBusinessRP>("menuItemRepair");
+            string docNo = Make(form, "V0001", "SF02", "1");
+            Assert.Equal(40m, ConvertEx.ToDecimal(Assert.Single(Lines(docNo).Rows.Cast<DataRow>())["Amount"]));
+        }
+
+        [Fact]
         public void PosSaleIsPaidInTwoWaysAndPrintsItsReceipt()
         {
             frmBusinessPOS form = Open<frmBusinessPOS>("menuItemPOS");

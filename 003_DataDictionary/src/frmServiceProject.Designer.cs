@@ -22,8 +22,6 @@ namespace DataDictionary
         private DevExpress.XtraEditors.TextEdit txtPinYin;
         private DevExpress.XtraGrid.Columns.GridColumn colBarcode;
         private DevExpress.XtraEditors.TextEdit txtBarcode;
-        private DevExpress.XtraGrid.Columns.GridColumn colRemark;
-        private DevExpress.XtraEditors.TextEdit txtRemark;
         private DevExpress.XtraGrid.Columns.GridColumn colInUse;
         private DevExpress.XtraEditors.CheckEdit chkInUse;
         private System.Windows.Forms.Label labServiceID;
@@ -34,7 +32,6 @@ namespace DataDictionary
         private System.Windows.Forms.Label labMemberPrice;
         private System.Windows.Forms.Label labPinYin;
         private System.Windows.Forms.Label labBarcode;
-        private System.Windows.Forms.Label labRemark;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit LookUpEditInUse;
 
         protected override void Dispose(bool disposing)
@@ -67,8 +64,6 @@ namespace DataDictionary
             this.txtPinYin = new DevExpress.XtraEditors.TextEdit();
             this.colBarcode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.txtBarcode = new DevExpress.XtraEditors.TextEdit();
-            this.colRemark = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.txtRemark = new DevExpress.XtraEditors.TextEdit();
             this.colInUse = new DevExpress.XtraGrid.Columns.GridColumn();
             this.chkInUse = new DevExpress.XtraEditors.CheckEdit();
             this.labServiceID = new System.Windows.Forms.Label();
@@ -79,7 +74,6 @@ namespace DataDictionary
             this.labMemberPrice = new System.Windows.Forms.Label();
             this.labPinYin = new System.Windows.Forms.Label();
             this.labBarcode = new System.Windows.Forms.Label();
-            this.labRemark = new System.Windows.Forms.Label();
             this.LookUpEditInUse = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.tpSummary.SuspendLayout();
             this.pnlSummary.SuspendLayout();
@@ -101,7 +95,6 @@ namespace DataDictionary
             this.txtMemberPrice.Properties.BeginInit();
             this.txtPinYin.Properties.BeginInit();
             this.txtBarcode.Properties.BeginInit();
-            this.txtRemark.Properties.BeginInit();
             this.chkInUse.Properties.BeginInit();
             this.LookUpEditInUse.BeginInit();
             this.SuspendLayout();
@@ -149,7 +142,6 @@ namespace DataDictionary
             this.colMemberPrice,
             this.colPinYin,
             this.colBarcode,
-            this.colRemark,
             this.colInUse});
             this.gvSummary.GridControl = this.gcSummary;
             this.gvSummary.IndicatorWidth = 30;
@@ -160,7 +152,7 @@ namespace DataDictionary
             // colServiceID
             // 
             this.colServiceID.Caption = "服务编号";
-            this.colServiceID.FieldName = "ServiceID";
+            this.colServiceID.FieldName = "GoodsID";
             this.colServiceID.Name = "colServiceID";
             this.colServiceID.Visible = true;
             this.colServiceID.VisibleIndex = 0;
@@ -168,7 +160,7 @@ namespace DataDictionary
             // colServiceName
             // 
             this.colServiceName.Caption = "服务名称";
-            this.colServiceName.FieldName = "ServiceName";
+            this.colServiceName.FieldName = "GoodsName";
             this.colServiceName.Name = "colServiceName";
             this.colServiceName.Visible = true;
             this.colServiceName.VisibleIndex = 1;
@@ -176,7 +168,7 @@ namespace DataDictionary
             // colDescription
             // 
             this.colDescription.Caption = "服务描述";
-            this.colDescription.FieldName = "Description";
+            this.colDescription.FieldName = "Remark";
             this.colDescription.Name = "colDescription";
             this.colDescription.Visible = true;
             this.colDescription.VisibleIndex = 2;
@@ -220,14 +212,6 @@ namespace DataDictionary
             this.colBarcode.Name = "colBarcode";
             this.colBarcode.Visible = true;
             this.colBarcode.VisibleIndex = 7;
-            // 
-            // colRemark
-            // 
-            this.colRemark.Caption = "备注";
-            this.colRemark.FieldName = "Remark";
-            this.colRemark.Name = "colRemark";
-            this.colRemark.Visible = true;
-            this.colRemark.VisibleIndex = 8;
             // 
             // colInUse
             // 
@@ -366,21 +350,6 @@ namespace DataDictionary
             this.txtBarcode.Size = new System.Drawing.Size(166, 21);
             this.txtBarcode.TabIndex = 7;
             // 
-            // labRemark
-            // 
-            this.labRemark.Location = new System.Drawing.Point(20, 242);
-            this.labRemark.Name = "labRemark";
-            this.labRemark.Size = new System.Drawing.Size(67, 14);
-            this.labRemark.Text = "备注:";
-            this.labRemark.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // txtRemark
-            // 
-            this.txtRemark.Location = new System.Drawing.Point(90, 239);
-            this.txtRemark.Name = "txtRemark";
-            this.txtRemark.Size = new System.Drawing.Size(166, 21);
-            this.txtRemark.TabIndex = 8;
-            // 
             // chkInUse
             // 
             this.chkInUse.Location = new System.Drawing.Point(88, 266);
@@ -403,7 +372,6 @@ namespace DataDictionary
             this.gcDetailEditor.Controls.Add(this.labMemberPrice);
             this.gcDetailEditor.Controls.Add(this.labPinYin);
             this.gcDetailEditor.Controls.Add(this.labBarcode);
-            this.gcDetailEditor.Controls.Add(this.labRemark);
             this.gcDetailEditor.Controls.Add(this.txtServiceID);
             this.gcDetailEditor.Controls.Add(this.txtServiceName);
             this.gcDetailEditor.Controls.Add(this.txtDescription);
@@ -412,7 +380,6 @@ namespace DataDictionary
             this.gcDetailEditor.Controls.Add(this.txtMemberPrice);
             this.gcDetailEditor.Controls.Add(this.txtPinYin);
             this.gcDetailEditor.Controls.Add(this.txtBarcode);
-            this.gcDetailEditor.Controls.Add(this.txtRemark);
             this.gcDetailEditor.Controls.Add(this.chkInUse);
             this.gcDetailEditor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcDetailEditor.Location = new System.Drawing.Point(0, 0);
@@ -450,7 +417,6 @@ namespace DataDictionary
             this.txtMemberPrice.Properties.EndInit();
             this.txtPinYin.Properties.EndInit();
             this.txtBarcode.Properties.EndInit();
-            this.txtRemark.Properties.EndInit();
             this.chkInUse.Properties.EndInit();
             this.LookUpEditInUse.EndInit();
             this.ResumeLayout(false);

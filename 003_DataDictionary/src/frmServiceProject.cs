@@ -9,7 +9,8 @@ using Library;
 namespace DataDictionary
 {
     /// <summary>
-    /// 服务项目窗体类
+    /// 服务项目窗体类: services are tb_Goods rows whose AttributeCodes is "Service", the ones
+    /// DataDictCache.Service offers to the service documents.
     /// </summary>
     public partial class frmServiceProject : Library.frmBaseDataDictionary
     {
@@ -30,7 +31,7 @@ namespace DataDictionary
             _ActiveEditor = txtServiceName;
             _KeyEditor = txtServiceID;
             _DetailGroupControl = gcDetailEditor;
-            _BLL = new Business.bllService();
+            _BLL = new Business.bllGoods();
             base.InitializeForm();
 
             gvSummary.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(Library.GridMovetor.gvDetail_CustomDrawRowIndicator);
@@ -39,13 +40,28 @@ namespace DataDictionary
         }
         #endregion
 
+        /// <summary>The services only.</summary>
+        public override void ShowSummary()
+        {
+            (_BLL as bllGoods).GetSummaryDataByAttributeCodes("", DateTime.MinValue, DateTime.MinValue, "Service", true);
+            DoBindingSummaryGrid(_BLL.SummaryTable);
+        }
+
         #region 新增记录
         public override void DoAdd(IButtonInfo sender)
         {
             base.DoAdd(sender);
+            _BLL.DataBindRow[Models.tb_Goods.AttributeCodes] = "Service";
             SetEditorBindingValue(chkInUse, "Y");
         }
         #endregion
+
+        /// <summary>A save refreshes the goods and service caches, as a change of goods does.</summary>
+        public override void DoSave(IButtonInfo sender)
+        {
+            base.DoSave(sender);
+            DataDictCache.RefreshCache(Models.tb_Goods.__TableName);
+        }
 
         #region 改变按钮状态
         protected override void ButtonStateChanged(UpdateType currentState)
@@ -76,7 +92,7 @@ namespace DataDictionary
                 txtServiceName.Focus();
                 return false;
             }
-            string otherFieldValue = _BLL.CheckOtherFieldsExists(txtServiceID.Text, txtServiceName.Text.Trim(), Models.tb_Service.ServiceName);
+            string otherFieldValue = _BLL.CheckOtherFieldsExists(txtServiceID.Text, txtServiceName.Text.Trim(), Models.tb_Goods.GoodsName);
             if (otherFieldValue.Length > 0)
             {
                 Msg.Warning("服务名称[" + txtServiceName.Text.Trim() + "]已存在，与服务编号[" + otherFieldValue + "]重复!");
@@ -93,16 +109,15 @@ namespace DataDictionary
             try
             {
                 if (summary == null) return;
-                DataBinder.BindingTextEdit(txtServiceID, summary, Models.tb_Service.ServiceID);
-                DataBinder.BindingTextEdit(txtServiceName, summary, Models.tb_Service.ServiceName);
-                DataBinder.BindingTextEdit(txtDescription, summary, Models.tb_Service.Description);
-                DataBinder.BindingTextEdit(txtUnit, summary, Models.tb_Service.Unit);
-                DataBinder.BindingTextEdit(txtTagPrice, summary, Models.tb_Service.TagPrice);
-                DataBinder.BindingTextEdit(txtMemberPrice, summary, Models.tb_Service.MemberPrice);
-                DataBinder.BindingTextEdit(txtPinYin, summary, Models.tb_Service.PinYin);
-                DataBinder.BindingTextEdit(txtBarcode, summary, Models.tb_Service.Barcode);
-                DataBinder.BindingTextEdit(txtRemark, summary, Models.tb_Service.Remark);
-                DataBinder.BindingCheckEdit(chkInUse, summary, Models.tb_Service.InUse);
+                DataBinder.BindingTextEdit(txtServiceID, summary, Models.tb_Goods.GoodsID);
+                DataBinder.BindingTextEdit(txtServiceName, summary, Models.tb_Goods.GoodsName);
+                DataBinder.BindingTextEdit(txtDescription, summary, Models.tb_Goods.Remark);
+                DataBinder.BindingTextEdit(txtUnit, summary, Models.tb_Goods.Unit);
+                DataBinder.BindingTextEdit(txtTagPrice, summary, Models.tb_Goods.TagPrice);
+                DataBinder.BindingTextEdit(txtMemberPrice, summary, Models.tb_Goods.MemberPrice);
+                DataBinder.BindingTextEdit(txtPinYin, summary, Models.tb_Goods.PinYin);
+                DataBinder.BindingTextEdit(txtBarcode, summary, Models.tb_Goods.Barcode);
+                DataBinder.BindingCheckEdit(chkInUse, summary, Models.tb_Goods.InUse);
             }
             catch (Exception ex)
             {
@@ -124,7 +139,6 @@ namespace DataDictionary
             labMemberPrice.Text = LanguageProvider.GetLanguage(LanguageProvider.CurrentLanguageType, labMemberPrice.Name);
             labPinYin.Text = LanguageProvider.GetLanguage(LanguageProvider.CurrentLanguageType, labPinYin.Name);
             labBarcode.Text = LanguageProvider.GetLanguage(LanguageProvider.CurrentLanguageType, labBarcode.Name);
-            labRemark.Text = LanguageProvider.GetLanguage(LanguageProvider.CurrentLanguageType, labRemark.Name);
             chkInUse.Text = LanguageProvider.GetLanguage(LanguageProvider.CurrentLanguageType, chkInUse.Name);
             LanguageProvider.SetLanToGrid(gvSummary);
         }

@@ -102,7 +102,7 @@ namespace Server.DataAccess
                 condition = new StringBuilder();
                 // Columns are renamed to Service* names and the table is named tb_Service, so
                 // callers bind to a service-shaped table even though the rows come from tb_Goods.
-                condition.Append("SELECT GoodsID as ServiceID, GoodsName as ServiceName, tb_Goods.Remark as Description, isnull(TagPrice,0) as TagPrice ,Unit,PinYin,Barcode,IsExchange   FROM tb_Goods Where CHARINDEX(','+'Service'+',',','+AttributeCodes+',')>0  ");
+                condition.Append("SELECT GoodsID as ServiceID, GoodsName as ServiceName, tb_Goods.Remark as Description, isnull(TagPrice,0) as TagPrice ,isnull(MemberPrice,0) as MemberPrice ,Unit,PinYin,Barcode,IsExchange   FROM tb_Goods Where CHARINDEX(','+'Service'+',',','+AttributeCodes+',')>0  ");
                 scb = SqlBuilder.BuildSqlCommandBase(condition.ToString());
                 return DataProvider.Instance.GetTable(scb.SqlCommand, "tb_Service");
             }   
