@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Business;
@@ -70,11 +71,15 @@ namespace Tests
             Assert.Empty(Click(form, "btnAdd"));
             string id = ConvertEx.ToString(Editor(form, tb_Trader.TraderID).EditValue);
             Assert.StartsWith("V", id);
+            BaseEdit grade = Editor(form, tb_Trader.TraderGrade);
+            Assert.Equal("VIP/会员", grade.Text);
+            Assert.Same(grade, grade.Parent.GetChildAtPoint(new System.Drawing.Point(grade.Left + 5, grade.Top + 5)));
             Enter(form, "表单会员", "13911112222", 0.85m);
             Assert.Empty(Click(form, "btnSave"));
             DataRow stored = Stored(id).Rows[0];
             Assert.Equal("表单会员", stored[tb_Trader.TraderName]);
             Assert.Equal(1, stored[tb_Trader.TraderGrade]);
+            Assert.Equal("VIP", stored[tb_Trader.TraderType]);
             Assert.Equal(0.85m, stored[tb_Trader.Discount]);
 
             XtraTabControl pages = Find<XtraTabControl>(form, "tcBusiness");
@@ -93,6 +98,25 @@ namespace Tests
 
             Assert.Equal(new[] { "确定要删除当前记录吗？" }, Click(form, "btnDelete"));
             Assert.Empty(Stored(id).Rows);
+        }
+
+        [Fact]
+        public void MembersExportedToASheetAreImportedAgain()
+        {
+            frmMember form = Assert.IsType<frmMember>(Open("menuMember"));
+            GridView view = Summary(form);
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            Assert.Equal(new[] { "导出成功，是否打开文件？\n" + file }, Click(form, "btnExport", DialogResult.No, file));
+            DataTable sheet = NPOIExcelHelper.Import(file);
+            Assert.True(sheet.Columns.Contains("省/地区"));
+            string id = view.Columns[tb_Trader.TraderID].Caption;
+            foreach (DataRow row in sheet.Rows) row[id] = "X" + row[id];
+            NPOIExcelHelper.DataTableToExcel(sheet, "Sheet1", file);
+            Assert.Empty(Click(form, "btnImport", DialogResult.Yes, file));
+            Assert.Equal("测试会员", Stored("XV0001").Rows[0][tb_Trader.TraderName]);
+            Assert.True(view.LocateByDisplayText(0, view.Columns[tb_Trader.TraderID], "XV0001") >= 0);
+            Assert.True(new bllTrader().Delete("XV0001"));
+            File.Delete(file);
         }
 
         [Fact]

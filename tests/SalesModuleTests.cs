@@ -325,9 +325,12 @@ namespace Tests
                     Find<SimpleButton>(dialog, "btnOK").PerformClick();
                 }
                 else
+                {
+                    receipt.AddRange(All(dialog).OfType<Label>().Select(l => l.Text));
                     dialog.Close();
+                }
             }));
-            DataRow member = Stored("SELECT * FROM tb_Business WHERE TraderID=@key", "V0001").Rows[0];
+            DataRow member = Header(receipt.Last(t => t.StartsWith("单号：")).Substring(3)).Rows[0];
             Assert.Equal(90m, ConvertEx.ToDecimal(member["Amount"]));
             Assert.Equal("Y", member["AppFlag"]);
             Assert.Equal(90m, ConvertEx.ToDecimal(member["Payment"]));

@@ -341,9 +341,10 @@ namespace DataDictionary
                                             // of the TraderID column, so a TraderID column is
                                             // added whose expression reads the "客户编号" column.
                                             // Headers that already equal a field name are left
-                                            // alone.
-                                            table.Columns.Add(this.gvSummary.Columns[j].FieldName, this.gvSummary.Columns[j].ColumnType);
-                                            table.Columns[this.gvSummary.Columns[j].FieldName].Expression = table.Columns[i].ColumnName;
+                                            // alone. The column holds the sheet's text (a grade
+                                            // as its name), which the import converts.
+                                            table.Columns.Add(this.gvSummary.Columns[j].FieldName, typeof(string));
+                                            table.Columns[this.gvSummary.Columns[j].FieldName].Expression = "[" + table.Columns[i].ColumnName + "]";
                                         }
                                     }
                                 }

@@ -252,7 +252,7 @@ namespace DataDictionary
                                     if (this.gvSummary.Columns[j].Caption == dt.Columns[i].ColumnName && this.gvSummary.Columns[j].FieldName != dt.Columns[i].ColumnName)
                                     {
                                         dt.Columns.Add(this.gvSummary.Columns[j].FieldName, this.gvSummary.Columns[j].ColumnType);
-                                        dt.Columns[this.gvSummary.Columns[j].FieldName].Expression = dt.Columns[i].ColumnName;
+                                        dt.Columns[this.gvSummary.Columns[j].FieldName].Expression = "[" + dt.Columns[i].ColumnName + "]";
                                     }
                                 }
 

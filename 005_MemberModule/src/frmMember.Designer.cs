@@ -932,7 +932,7 @@ namespace MemberModule
             // 
             // cmbTraderType
             // 
-            this.cmbTraderType.Location = new System.Drawing.Point(304, 23);
+            this.cmbTraderType.Location = new System.Drawing.Point(250, 303);
             this.cmbTraderType.Name = "cmbTraderType";
             this.cmbTraderType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1146,7 +1146,7 @@ namespace MemberModule
             // 
             // txtGradeValue
             // 
-            this.txtGradeValue.Location = new System.Drawing.Point(250, 303);
+            this.txtGradeValue.Location = new System.Drawing.Point(304, 23);
             this.txtGradeValue.Name = "txtGradeValue";
             this.txtGradeValue.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});

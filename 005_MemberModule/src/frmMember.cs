@@ -155,8 +155,9 @@ namespace MemberModule
         public override void DoAdd(IButtonInfo sender)
         {
             base.DoAdd(sender);
-            // New members start at grade value 1.
+            // New members start at grade value 1, of the member attribute VIP.
             SetEditorBindingValue(txtGradeValue, 1);
+            SetEditorBindingValue(cmbTraderType, "VIP");
             // The editor's MinValue is used as the default opening balance date so that the
             // before-today check passes.
             SetEditorBindingValue(txtHistory_BalanceDate, this.txtHistory_BalanceDate.Properties.MinValue);
@@ -532,7 +533,7 @@ namespace MemberModule
                                     if (gvSummary.Columns[j].Caption == impTable.Columns[i].ColumnName && gvSummary.Columns[j].FieldName != impTable.Columns[i].ColumnName)
                                     {
                                         impTable.Columns.Add(gvSummary.Columns[j].FieldName, gvSummary.Columns[j].ColumnType);
-                                        impTable.Columns[gvSummary.Columns[j].FieldName].Expression = impTable.Columns[i].ColumnName;
+                                        impTable.Columns[gvSummary.Columns[j].FieldName].Expression = "[" + impTable.Columns[i].ColumnName + "]";
                                     }
                                 }
                             }
