@@ -335,6 +335,9 @@ namespace Tests
             Assert.Equal("Y", member["AppFlag"]);
             Assert.Equal(90m, ConvertEx.ToDecimal(member["Payment"]));
             Assert.Equal(stock - 2, Business.DataDictCache.GetStockBy("G0001", warehouse));
+            // The next sale starts without the member's discount.
+            Scan(form, "6900000000001");
+            Assert.Equal(100m, ConvertEx.ToDecimal(((DataTable)Find<GridControl>(form, "gcDetail").DataSource).Rows[0]["Price"]));
             DataTable owing = Server.DataAccess.dalCommonService.SearchOutstanding("AR", "", DateTime.Today.AddDays(-1), DateTime.Today, "");
             foreach (string sale in new[] { docNo, (string)member["OrderID"] })
                 Assert.Equal(0m, ConvertEx.ToDecimal(owing.Select("OrderID='" + sale + "'").Single()["Balance"]));

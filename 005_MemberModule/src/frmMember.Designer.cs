@@ -604,7 +604,7 @@ namespace MemberModule
             this.gcDetailEditor.Controls.Add(this.txtHistory_TradeTimes);
             this.gcDetailEditor.Controls.Add(this.labelControl21);
             this.gcDetailEditor.Controls.Add(this.txtDiscount);
-            this.gcDetailEditor.Controls.Add(this.cmbTraderType);
+            this.gcDetailEditor.Controls.Add(this.txtGradeValue);
             this.gcDetailEditor.Controls.Add(this.txtTradeAmount);
             this.gcDetailEditor.Controls.Add(this.txtTradeTimes);
             this.gcDetailEditor.Controls.Add(this.txtBalance);
@@ -627,7 +627,7 @@ namespace MemberModule
             this.gcDetailEditor.Controls.Add(this.txtTraderName);
             this.gcDetailEditor.Controls.Add(this.txtTraderID);
             this.gcDetailEditor.Controls.Add(this.labelControl20);
-            this.gcDetailEditor.Controls.Add(this.txtGradeValue);
+            this.gcDetailEditor.Controls.Add(this.cmbTraderType);
             this.gcDetailEditor.Controls.Add(this.txtEmail);
             this.gcDetailEditor.Controls.Add(this.labelControl17);
             this.gcDetailEditor.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -2172,6 +2172,8 @@ namespace SalesModule
             if ((sender as DevExpress.XtraEditors.ButtonEdit).EditValue == null|| ConvertEx.ToString((sender as DevExpress.XtraEditors.ButtonEdit).EditValue)=="")
             {
                 (sender as DevExpress.XtraEditors.ButtonEdit).Properties.Buttons[0].Visible = false;
+                // A sale without a member (as each new sale starts) has no member discount.
+                labDiscount.Text = " ";
             }
             else
                 (sender as DevExpress.XtraEditors.ButtonEdit).Properties.Buttons[0].Visible = (sender as DevExpress.XtraEditors.ButtonEdit).Enabled;
