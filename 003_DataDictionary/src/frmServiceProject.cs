@@ -56,6 +56,19 @@ namespace DataDictionary
         }
         #endregion
 
+        /// <summary>The rows of the sheet are imported as services, and the caches refreshed.</summary>
+        public override void DoImport(IButtonInfo sender)
+        {
+            DataTable table = ImportExcel(_SummaryView.View);
+            if (table == null) return;
+            if (!table.Columns.Contains(Models.tb_Goods.AttributeCodes))
+                table.Columns.Add(new DataColumn(Models.tb_Goods.AttributeCodes, typeof(string)) { DefaultValue = "Service" });
+            if (!_BLL.Import(table)) return;
+            DataDictCache.RefreshCache(Models.tb_Goods.__TableName);
+            ShowSummary();
+            ShowSummaryPage(false);
+        }
+
         /// <summary>A save refreshes the goods and service caches, as a change of goods does.</summary>
         public override void DoSave(IButtonInfo sender)
         {
