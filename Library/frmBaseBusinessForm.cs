@@ -22,6 +22,8 @@ namespace Library
         protected bllBaseBusiness _BLL;
         /// <summary>The detail grid, whose captions name the columns of an imported sheet</summary>
         protected GridView _DetailView;
+        /// <summary>The goods that the detail grid's code column offers, when not DataDictCache.Cache.Goods</summary>
+        protected DataTable _GoodsCache;
         /// <summary>Shows UpdateTypeName</summary>
         protected Label lbStateName;
 
@@ -254,27 +256,38 @@ namespace Library
             AddGoodsLines(table);
         }
 
-        /// <summary>Turns goods IDs or barcodes into goods lines and hands them to BarcodeScanCallBack.</summary>
+        /// <summary>Turns goods IDs or barcodes into goods lines, with every field of the goods (of _GoodsCache where the
+        /// form's code column offers other goods: ServiceID, ServiceName and Description of a service), and hands them to BarcodeScanCallBack.</summary>
         private void AddGoodsLines(DataTable source)
         {
+            DataTable cache = _GoodsCache ?? DataDictCache.Cache.Goods;
+            string[] names = { "GoodsID", "GoodsName", "Remark" };
+            string[] fields = cache.Columns.Contains("ServiceID") ? new[] { "ServiceID", "ServiceName", "Description" } : names;
             DataTable lines = new DataTable();
-            foreach (string name in new[] { "GoodsID", "GoodsName", "Color", "Specifications", "Unit" }) lines.Columns.Add(name, typeof(string));
-            foreach (string name in new[] { "TagPrice", "Price", "Qty" }) lines.Columns.Add(name, typeof(decimal));
+            foreach (string name in new[] { "GoodsID", "GoodsName", "Color", "Specifications", "Unit", "Remark", "ShipDay" }) lines.Columns.Add(name, typeof(string));
+            foreach (string name in new[] { "TagPrice", "WholeSalePrice", "AgentPrice", "Price", "Qty" }) lines.Columns.Add(name, typeof(decimal));
             string missing = "";
             foreach (DataRow row in source.Rows)
             {
                 string code = ConvertEx.ToString(row["GoodsID"]).Trim();
                 if (code == "") continue;
                 string quoted = "'" + code.Replace("'", "''") + "'";
-                DataRow[] goods = DataDictCache.Cache.Goods.Select("GoodsID=" + quoted + " OR Barcode=" + quoted);
+                DataRow[] goods = cache.Select(fields[0] + "=" + quoted + " OR Barcode=" + quoted);
                 if (goods.Length == 0)
                 {
                     missing += "[" + code + "]";
                     continue;
                 }
-                lines.Rows.Add(goods[0]["GoodsID"], goods[0]["GoodsName"], goods[0]["Color"], goods[0]["Specifications"], goods[0]["Unit"],
-                    ConvertEx.ToDecimal(goods[0]["TagPrice"]), source.Columns.Contains("Price") ? ConvertEx.ToDecimal(row["Price"]) : 0,
-                    source.Columns.Contains("Qty") ? ConvertEx.ToDecimal(row["Qty"]) : 1);
+                DataRow line = lines.Rows.Add();
+                foreach (DataColumn column in lines.Columns)
+                {
+                    int i = Array.IndexOf(names, column.ColumnName);
+                    string field = i < 0 ? column.ColumnName : fields[i];
+                    if (cache.Columns.Contains(field)) line[column] = goods[0][field];
+                }
+                line["Price"] = source.Columns.Contains("Price") ? ConvertEx.ToDecimal(row["Price"]) : 0;
+                line["Qty"] = source.Columns.Contains("Qty") ? ConvertEx.ToDecimal(row["Qty"]) : 1;
+                line["ShipDay"] = source.Columns.Contains("ShipDay") ? ConvertEx.ToString(row["ShipDay"]) : "";
             }
             if (missing != "") Msg.Warning("商品编号或条码不存在:" + missing);
             BarcodeScanCallBack(lines);

@@ -71,9 +71,13 @@ namespace Tests
             Assert.Empty(Click(form, "btnAdd"));
             string id = ConvertEx.ToString(Editor(form, tb_Trader.TraderID).EditValue);
             Assert.StartsWith("V", id);
-            BaseEdit grade = Editor(form, tb_Trader.TraderGrade);
-            Assert.Equal("VIP/会员", grade.Text);
-            Assert.Same(grade, grade.Parent.GetChildAtPoint(new System.Drawing.Point(grade.Left + 5, grade.Top + 5)));
+            Control editors = Find<Control>(form, "gcDetailEditor");
+            Control label = Find<Control>(form, "labTraderGrade");
+            Assert.Same(Editor(form, tb_Trader.TraderType), editors.GetChildAtPoint(new System.Drawing.Point(label.Right + 10, label.Top + 5)));
+            Assert.Equal("VIP", Editor(form, tb_Trader.TraderType).Text);
+            // Every box that Tab reaches is seen: nothing lies over it.
+            foreach (BaseEdit box in editors.Controls.OfType<BaseEdit>().Where(e => e.TabStop && e.Visible))
+                Assert.Same(box, editors.GetChildAtPoint(new System.Drawing.Point(box.Left + 5, box.Top + 5)));
             Enter(form, "表单会员", "13911112222", 0.85m);
             Assert.Empty(Click(form, "btnSave"));
             DataRow stored = Stored(id).Rows[0];
@@ -114,6 +118,7 @@ namespace Tests
             NPOIExcelHelper.DataTableToExcel(sheet, "Sheet1", file);
             Assert.Empty(Click(form, "btnImport", DialogResult.Yes, file));
             Assert.Equal("测试会员", Stored("XV0001").Rows[0][tb_Trader.TraderName]);
+            Assert.Equal("Y", Stored("XV0001").Rows[0][tb_Trader.InUse]);
             Assert.True(view.LocateByDisplayText(0, view.Columns[tb_Trader.TraderID], "XV0001") >= 0);
             Assert.True(new bllTrader().Delete("XV0001"));
             File.Delete(file);

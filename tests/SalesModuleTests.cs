@@ -239,6 +239,43 @@ namespace Tests
         }
 
         [Fact]
+        public void ImportedAndScannedGoodsArriveAsPricedLines()
+        {
+            frmBusinessSO order = Open<frmBusinessSO>("menuSalesOrder");
+            Assert.Empty(Click(order, "btnAdd"));
+            Editor(order, "TraderID").EditValue = "C0001";
+            DataTable sheet = new DataTable();
+            sheet.Columns.Add("GoodsID");
+            sheet.Columns.Add("Qty");
+            sheet.Rows.Add("G0001", "2");
+            sheet.Rows.Add("X999", "1");
+            sheet.Rows.Add("6900000000001", "3");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            NPOIExcelHelper.DataTableToExcel(sheet, "Sheet1", file);
+            Assert.Equal(new[] { "商品编号或条码不存在:[X999]" }, Click(order, "btnImport", DialogResult.Yes, file));
+            System.IO.File.Delete(file);
+            Assert.Empty(Click(order, "btnSave"));
+            DataRow line = Assert.Single(Lines(DocNo(order)).Rows.Cast<DataRow>());
+            Assert.Equal(5m, ConvertEx.ToDecimal(line["Qty"]));
+            Assert.Equal(DateTime.Today.AddDays(7), ConvertEx.ToDateTime(line["ShipDay"]).Date);
+            Assert.Equal(500m, ConvertEx.ToDecimal(Header(DocNo(order)).Rows[0]["Amount"]));
+
+            frmBusinessDO form = Open<frmBusinessDO>("menuItemStockOut");
+            Assert.Empty(Click(form, "btnAdd"));
+            Editor(form, "TraderID").EditValue = "C0001";
+            Assert.Empty(Click(form, "btnBarcode", dialog =>
+            {
+                dialog.Controls.OfType<TextBox>().Single().Text = "G0001\r\n6900000000001";
+                dialog.Controls.OfType<Button>().Single().PerformClick();
+            }));
+            Assert.Empty(Click(form, "btnSave"));
+            line = Assert.Single(Lines(DocNo(form)).Rows.Cast<DataRow>());
+            Assert.Equal(2m, ConvertEx.ToDecimal(line["Qty"]));
+            Assert.Equal(90m, ConvertEx.ToDecimal(line["Price"]));
+            Assert.Equal(180m, ConvertEx.ToDecimal(Header(DocNo(form)).Rows[0]["Amount"]));
+        }
+
+        [Fact]
         public void ReturnIsSavedIntoStock()
         {
             frmBusinessDR form = Open<frmBusinessDR>("menuItemStockSaleBack");
@@ -338,6 +375,14 @@ namespace Tests
             // The next sale starts without the member's discount.
             Scan(form, "6900000000001");
             Assert.Equal(100m, ConvertEx.ToDecimal(((DataTable)Find<GridControl>(form, "gcDetail").DataSource).Rows[0]["Price"]));
+            // A customer imported without a discount of its own buys at full price.
+            DataTable sheet = new DataTable();
+            foreach (string column in new[] { "TraderID", "TraderName", "TraderGrade", "Discount" }) sheet.Columns.Add(column);
+            sheet.Rows.Add("CP01", "导入客户", "零售客户", "");
+            Assert.True(new Business.bllTrader().Import(sheet));
+            Editor(form, "TraderID").EditValue = "CP01";
+            Assert.Equal(100m, ConvertEx.ToDecimal(((DataTable)Find<GridControl>(form, "gcDetail").DataSource).Rows[0]["Price"]));
+            Assert.Equal(1m, ConvertEx.ToDecimal(Stored("SELECT Discount FROM tb_Trader WHERE TraderID=@key", "CP01").Rows[0][0]));
             DataTable owing = Server.DataAccess.dalCommonService.SearchOutstanding("AR", "", DateTime.Today.AddDays(-1), DateTime.Today, "");
             foreach (string sale in new[] { docNo, (string)member["OrderID"] })
                 Assert.Equal(0m, ConvertEx.ToDecimal(owing.Select("OrderID='" + sale + "'").Single()["Balance"]));

@@ -604,7 +604,7 @@ namespace MemberModule
             this.gcDetailEditor.Controls.Add(this.txtHistory_TradeTimes);
             this.gcDetailEditor.Controls.Add(this.labelControl21);
             this.gcDetailEditor.Controls.Add(this.txtDiscount);
-            this.gcDetailEditor.Controls.Add(this.txtGradeValue);
+            this.gcDetailEditor.Controls.Add(this.cmbTraderType);
             this.gcDetailEditor.Controls.Add(this.txtTradeAmount);
             this.gcDetailEditor.Controls.Add(this.txtTradeTimes);
             this.gcDetailEditor.Controls.Add(this.txtBalance);
@@ -627,7 +627,7 @@ namespace MemberModule
             this.gcDetailEditor.Controls.Add(this.txtTraderName);
             this.gcDetailEditor.Controls.Add(this.txtTraderID);
             this.gcDetailEditor.Controls.Add(this.labelControl20);
-            this.gcDetailEditor.Controls.Add(this.cmbTraderType);
+            this.gcDetailEditor.Controls.Add(this.txtGradeValue);
             this.gcDetailEditor.Controls.Add(this.txtEmail);
             this.gcDetailEditor.Controls.Add(this.labelControl17);
             this.gcDetailEditor.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -932,7 +932,7 @@ namespace MemberModule
             // 
             // cmbTraderType
             // 
-            this.cmbTraderType.Location = new System.Drawing.Point(250, 303);
+            this.cmbTraderType.Location = new System.Drawing.Point(304, 23);
             this.cmbTraderType.Name = "cmbTraderType";
             this.cmbTraderType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1146,7 +1146,7 @@ namespace MemberModule
             // 
             // txtGradeValue
             // 
-            this.txtGradeValue.Location = new System.Drawing.Point(304, 23);
+            this.txtGradeValue.Location = new System.Drawing.Point(250, 303);
             this.txtGradeValue.Name = "txtGradeValue";
             this.txtGradeValue.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});

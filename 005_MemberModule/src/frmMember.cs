@@ -74,6 +74,8 @@ namespace MemberModule
             System.Data.DataView dvIncident2 = new System.Data.DataView(DataDictCache.Cache.TraderGrade);
             dvIncident2.RowFilter = " TraderType='VIP' ";
             DataBinder.BindingLookupEditDataSource(txtGradeValue, dvIncident2, "GradeName", "GradeValue");
+            // The grade lookup and 电邮 lie under the 备注 memo, so Tab passes them by.
+            txtGradeValue.TabStop = txtEmail.TabStop = false;
 
           
             System.Data.DataView dvIncident3 = new System.Data.DataView(DataDictCache.Cache.Trader);

@@ -51,6 +51,7 @@ namespace SalesModule
 			_BLL = new bllBusiness(this.Name, 0);
 			_SummaryView = new DevGridView(gvSummary);
 			_DetailView = gvDetail;
+			_GoodsCache = DataDictCache.Cache.Service;
 			_ActiveEditor = txtCustomer;
 			BindingSummarySearchPanel(btnQuery, btnEmpty, null, gcFindGroup);
 			gvSummary.FocusedRowChanged += gvSummary_FocusedRowChanged;

@@ -30,7 +30,7 @@ namespace Core.BLL_Base
         public DataTable DataBinder { get { return _DataBinder; } }
         public DataRow DataBindRow { get { return _DataBinder == null || _DataBinder.Rows.Count == 0 ? null : _DataBinder.Rows[0]; } }
 
-        /// <summary>New rows get 0 in numeric columns, the user in CreatedBy/LastUpdatedBy and now in CreationDate.</summary>
+        /// <summary>New rows get 0 in numeric columns (a trader's Discount 1, full price), the user in CreatedBy/LastUpdatedBy and now in CreationDate.</summary>
         protected void SetDefault(DataTable table)
         {
             if (table == null) return;
@@ -38,7 +38,7 @@ namespace Core.BLL_Base
             {
                 if (col.AutoIncrement || col.Expression != "" || string.Equals(col.ColumnName, "isid", StringComparison.OrdinalIgnoreCase)) continue;
                 if (col.DataType == typeof(decimal) || col.DataType == typeof(int) || col.DataType == typeof(double) || col.DataType == typeof(short) || col.DataType == typeof(long))
-                    col.DefaultValue = 0;
+                    col.DefaultValue = col.ColumnName == "Discount" && _SummaryTableName == Models.tb_Trader.__TableName ? 1 : 0;
                 else if ((col.ColumnName == "CreatedBy" || col.ColumnName == "LastUpdatedBy") && Loginer.CurrentUser != null)
                     col.DefaultValue = Loginer.CurrentUser.UserID;
                 else if (col.ColumnName == "CreationDate" && col.DataType == typeof(DateTime))
@@ -139,7 +139,8 @@ namespace Core.BLL_Base
 
         /// <summary>
         /// Inserts the rows whose keys are new (CheckNoExistsInCache), in one transaction; rows
-        /// with an empty or known key are skipped. Each inserted row then goes to UpdateCacheByImport.
+        /// with an empty or known key are skipped. An empty cell keeps the column's default, a grade's
+        /// name becomes its value and 是/否 become Y/N. Each inserted row then goes to UpdateCacheByImport.
         /// </summary>
         public virtual bool Import(DataTable data)
         {
@@ -158,7 +159,9 @@ namespace Core.BLL_Base
                     int grade;
                     if (target.ColumnName == "TraderGrade" && value is string && !int.TryParse((string)value, out grade))
                         value = TraderGradeNames.TryGetValue(((string)value).Trim(), out grade) ? (object)grade : DBNull.Value;
-                    if (value is string && target.DataType != typeof(string) && ((string)value).Trim() == "") value = DBNull.Value;
+                    if (value is string && (((string)value).Trim() == "是" || ((string)value).Trim() == "否"))
+                        value = ((string)value).Trim() == "是" ? "Y" : "N";
+                    if (value == DBNull.Value || value is string && target.DataType != typeof(string) && ((string)value).Trim() == "") continue;
                     row[target] = value;
                 }
                 if (table.Columns.Contains("TraderType") && table.Columns.Contains("TraderGrade") && ConvertEx.ToString(row["TraderType"]) == "")
