@@ -76,7 +76,7 @@ namespace Tests
             Assert.Same(Editor(form, tb_Trader.TraderType), editors.GetChildAtPoint(new System.Drawing.Point(label.Right + 10, label.Top + 5)));
             Assert.Equal("VIP", Editor(form, tb_Trader.TraderType).Text);
             // Every box that Tab reaches is seen: nothing lies over it.
-            foreach (BaseEdit box in editors.Controls.OfType<BaseEdit>().Where(e => e.TabStop && e.Visible))
+            foreach (BaseEdit box in editors.Controls.OfType<BaseEdit>().Where(e => e.Visible && (e.TabStop || All(e).Any(c => c.TabStop))))
                 Assert.Same(box, editors.GetChildAtPoint(new System.Drawing.Point(box.Left + 5, box.Top + 5)));
             Enter(form, "表单会员", "13911112222", 0.85m);
             Assert.Empty(Click(form, "btnSave"));

@@ -109,6 +109,12 @@ namespace DevExpress.XtraEditors
             base.OnGotFocus(e);
             if (Inner != null && Inner.CanFocus) Inner.Focus();
         }
+        /// <summary>An editor that Tab passes by: its inner control too.</summary>
+        protected override void OnTabStopChanged(EventArgs e)
+        {
+            base.OnTabStopChanged(e);
+            if (Inner != null) Inner.TabStop = TabStop;
+        }
         internal static bool IsNull(object value)
         {
             return value == null || value is DBNull;
