@@ -25,7 +25,7 @@ namespace Library
     /// <summary>Excel files (.xls, and .xlsx for reading) through NPOI</summary>
     public static class NPOIExcelHelper
     {
-        /// <summary>The first sheet: its first row names the columns, the rest are the rows (as text).</summary>
+        /// <summary>The first sheet: its first row names the columns, the rest are the rows (as text, a blank cell empty).</summary>
         public static DataTable Import(string fileName)
         {
             IWorkbook book;
@@ -44,7 +44,7 @@ namespace Library
                 if (row == null) continue;
                 DataRow dataRow = table.NewRow();
                 for (int c = 0; c < table.Columns.Count; c++)
-                    if (row.GetCell(c) != null) dataRow[c] = formatter.FormatCellValue(row.GetCell(c));
+                    if (row.GetCell(c) != null && formatter.FormatCellValue(row.GetCell(c)) != "") dataRow[c] = formatter.FormatCellValue(row.GetCell(c));
                 table.Rows.Add(dataRow);
             }
             return table;

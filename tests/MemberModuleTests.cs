@@ -114,11 +114,14 @@ namespace Tests
             DataTable sheet = NPOIExcelHelper.Import(file);
             Assert.True(sheet.Columns.Contains("省/地区"));
             string id = view.Columns[tb_Trader.TraderID].Caption;
-            foreach (DataRow row in sheet.Rows) row[id] = "X" + row[id];
+            string discount = view.Columns[tb_Trader.Discount].Caption, remark = view.Columns[tb_Trader.Remark].Caption;
+            foreach (DataRow row in sheet.Rows) { row[id] = "X" + row[id]; row[discount] = ""; row[remark] = "否"; }
             NPOIExcelHelper.DataTableToExcel(sheet, "Sheet1", file);
             Assert.Empty(Click(form, "btnImport", DialogResult.Yes, file));
             Assert.Equal("测试会员", Stored("XV0001").Rows[0][tb_Trader.TraderName]);
             Assert.Equal("Y", Stored("XV0001").Rows[0][tb_Trader.InUse]);
+            Assert.Equal(1m, ConvertEx.ToDecimal(Stored("XV0001").Rows[0][tb_Trader.Discount]));
+            Assert.Equal("否", Stored("XV0001").Rows[0][tb_Trader.Remark]);
             Assert.True(view.LocateByDisplayText(0, view.Columns[tb_Trader.TraderID], "XV0001") >= 0);
             Assert.True(new bllTrader().Delete("XV0001"));
             File.Delete(file);

@@ -271,8 +271,8 @@ namespace Tests
             Assert.Empty(Click(form, "btnSave"));
             line = Assert.Single(Lines(DocNo(form)).Rows.Cast<DataRow>());
             Assert.Equal(2m, ConvertEx.ToDecimal(line["Qty"]));
-            Assert.Equal(90m, ConvertEx.ToDecimal(line["Price"]));
-            Assert.Equal(180m, ConvertEx.ToDecimal(Header(DocNo(form)).Rows[0]["Amount"]));
+            Assert.Equal(100m, ConvertEx.ToDecimal(line["Price"]));
+            Assert.Equal(200m, ConvertEx.ToDecimal(Header(DocNo(form)).Rows[0]["Amount"]));
         }
 
         [Fact]

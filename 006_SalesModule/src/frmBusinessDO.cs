@@ -468,11 +468,11 @@ namespace SalesModule
                         DataRow[] dr = DataDictCache.Cache.Trader.Select(" TraderID='" + txtCustomer.EditValue.ToString().Replace("'", "''") + "'");
                         if (dr.Length > 0)
                         {
-                            if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == 2048)
+                            if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == 4096 || ConvertEx.ToInt(dr[0]["TraderGrade"]) == 2048)
                                 gvDetail.SetRowCellValue(rowIndex, colD_Price, Common.ConvertEx.ToDecimal(row[tb_Goods.TagPrice]));
-                            else if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == 4096)
-                                gvDetail.SetRowCellValue(rowIndex, colD_Price, Common.ConvertEx.ToDecimal(row[tb_Goods.WholeSalePrice]));
                             else if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == 8192)
+                                gvDetail.SetRowCellValue(rowIndex, colD_Price, Common.ConvertEx.ToDecimal(row[tb_Goods.WholeSalePrice]));
+                            else if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == 16384)
                                 gvDetail.SetRowCellValue(rowIndex, colD_Price, Common.ConvertEx.ToDecimal(row[tb_Goods.AgentPrice]));
                         }
                         else

@@ -140,7 +140,7 @@ namespace Core.BLL_Base
         /// <summary>
         /// Inserts the rows whose keys are new (CheckNoExistsInCache), in one transaction; rows
         /// with an empty or known key are skipped. An empty cell keeps the column's default, a grade's
-        /// name becomes its value and 是/否 become Y/N. Each inserted row then goes to UpdateCacheByImport.
+        /// name becomes its value and an in-use 是/否 becomes Y/N. Each inserted row then goes to UpdateCacheByImport.
         /// </summary>
         public virtual bool Import(DataTable data)
         {
@@ -159,7 +159,7 @@ namespace Core.BLL_Base
                     int grade;
                     if (target.ColumnName == "TraderGrade" && value is string && !int.TryParse((string)value, out grade))
                         value = TraderGradeNames.TryGetValue(((string)value).Trim(), out grade) ? (object)grade : DBNull.Value;
-                    if (value is string && (((string)value).Trim() == "是" || ((string)value).Trim() == "否"))
+                    if (target.ColumnName == "InUse" && value is string && (((string)value).Trim() == "是" || ((string)value).Trim() == "否"))
                         value = ((string)value).Trim() == "是" ? "Y" : "N";
                     if (value == DBNull.Value || value is string && target.DataType != typeof(string) && ((string)value).Trim() == "") continue;
                     row[target] = value;
