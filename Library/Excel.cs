@@ -44,7 +44,10 @@ namespace Library
                 if (row == null) continue;
                 DataRow dataRow = table.NewRow();
                 for (int c = 0; c < table.Columns.Count; c++)
-                    if (row.GetCell(c) != null && formatter.FormatCellValue(row.GetCell(c)) != "") dataRow[c] = formatter.FormatCellValue(row.GetCell(c));
+                {
+                    string text = formatter.FormatCellValue(row.GetCell(c));
+                    if (text != "") dataRow[c] = text;
+                }
                 table.Rows.Add(dataRow);
             }
             return table;
