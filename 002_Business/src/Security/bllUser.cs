@@ -241,14 +241,14 @@ namespace Business.Security
         }
 
         /// <summary>
-        /// Sums the checked action values. Example: checked 1 and 4 give 5. This equals OR only
-        /// while the item values are distinct bits.
+        /// ORs the checked action values. Example: checked 1 and 4 give 5. Items whose values
+        /// share bits are combined without double counting.
         /// </summary>
         private int GetActions(TreeNode node) {
             int v = 0;
             foreach (TreeNode thChild in node.Nodes) {
                 if (thChild.Checked && thChild.Tag != null && thChild.Tag is ActionNodeTag) {
-                    v += (thChild.Tag as ActionNodeTag).ActionValue;
+                    v |= (thChild.Tag as ActionNodeTag).ActionValue;
                 }
             }
 
