@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Common
 {
     /// <summary>
-    /// 数据操作状态. AddNew is Add; Modified and Update are Modify.
+    /// 数据操作状态. AddNew is Add; Update is Modify.
     /// </summary>
     public enum UpdateType
     {
@@ -12,7 +12,6 @@ namespace Common
         Add = 1,
         AddNew = Add,
         Modify = 2,
-        Modified = Modify,
         Update = Modify
     }
 

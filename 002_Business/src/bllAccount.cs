@@ -206,7 +206,7 @@ namespace Business
             // compared against the pending changes.
             DataSet original = GetBusinessByKey(orderID, false);
             // Builds the change set as a modification regardless of the actual update type.
-            DataSet changes = CreateSaveData(CurrentBusiness, UpdateType.Modified);
+            DataSet changes = CreateSaveData(CurrentBusiness, UpdateType.Modify);
             WriteLog(original, changes);
         }
 
