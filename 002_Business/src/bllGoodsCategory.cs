@@ -30,10 +30,9 @@ namespace Business
 
             if (resetCurrent) _SummaryTable = resultTable; 
             
-            // Defaults are applied to the held summary table, which is the new result only when
-            // resetCurrent is true; otherwise the previous table is touched and the result is
-            // returned as is.
-            SetDefault(_SummaryTable);
+            // Defaults are applied to the fetched result, which becomes the held summary table
+            // only when resetCurrent is true.
+            SetDefault(resultTable);
 
             return resultTable;
         }
