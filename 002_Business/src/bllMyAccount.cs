@@ -29,7 +29,7 @@ namespace Business
             DataTable tb = (_DAL as dalMyAccount).SearchBy(AccountID, AccountName);
             if (resetCurrent)
                 _SummaryTable = tb;
-            this.SetDefault(_SummaryTable);
+            this.SetDefault(tb);
 
             return tb;
         }
