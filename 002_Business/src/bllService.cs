@@ -31,7 +31,7 @@ namespace Business
             DataTable tb = (_DAL as dalService).SearchBy(ServiceID, ServiceName);
             if (resetCurrent)
                 _SummaryTable = tb;
-            this.SetDefault(_SummaryTable);
+            this.SetDefault(tb);
 
             return tb;
         }
