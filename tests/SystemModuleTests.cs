@@ -111,6 +111,7 @@ namespace Tests
             Assert.True(MenuItem("menuItemUserAuth").Enabled);
             Assert.False(MenuItem("menuLog").Enabled);
             Assert.False(Find<SimpleButton>(_main.MdiChildren.OfType<frmSystemMain>().Single(), "btnLog").Enabled);
+            Assert.False(Find<SimpleButton>(_main.MdiChildren.OfType<DataDictionary.frmDataDictionaryMain>().Single(), "btnItemCustomerInfo").Enabled);
 
             _main.Close();
             Login("admin", "1234");

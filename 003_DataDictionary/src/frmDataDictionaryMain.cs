@@ -63,6 +63,7 @@ namespace DataDictionary
                 btnGoods.Enabled = this.menuGoods.Enabled;
                 btnCategory.Enabled = this.menuCategory.Enabled;
                 btnWarehouse.Enabled = this.menuWarehouse.Enabled;
+                btnItemCustomerInfo.Enabled = this.menuItemCustomer.Enabled;
             }
         }
 
