@@ -467,9 +467,9 @@ namespace DataDictionary
                 Msg.ShowInformation("[未授权]用户不提供图片功能，请联系软件服务商购买正版授权！\n服务热线：400-000-0000 ，000-0000000 ，QQ：000000000\n淘宝店铺：shop.example");
                 return;
             }
-            // Clearing works on the focused grid row rather than on the BLL's bound row, and the
-            // picture is rebuilt from the bytes just written to that row.
-            DataRow dr = this._SummaryView.GetDataRow(this._SummaryView.FocusedRowHandle);
+            // Clearing works on the first row of the BLL's bound table, which is the record open
+            // in the editor, and the picture is rebuilt from the bytes just written to that row.
+            DataRow dr = _BLL.DataBinder.Rows[0];
             dr[tb_Goods.PhotoImg] = CImageLibrary.GetEmptyImageByte();
             this.picPhoto.Image = CImageLibrary.FromBytes((byte[])dr["PhotoImg"]);
         }
