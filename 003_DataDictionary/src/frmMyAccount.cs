@@ -247,9 +247,9 @@ namespace DataDictionary
         public override void DoDelete(IButtonInfo sender)
         {
             // The check reads IsSystem from the focused row. "y" and "Y" both block deletion, and
-            // any other value goes on to the normal delete.
+            // any other value, or no focused row, goes on to the normal delete.
             DataRow row = base._SummaryView.GetDataRow(base._SummaryView.FocusedRowHandle);
-            if (row["IsSystem"].ToString().ToUpper() == "Y")
+            if (row != null && row["IsSystem"].ToString().ToUpper() == "Y")
             {
                 Msg.Warning("禁止删除系统预设项目！");
             }
