@@ -28,9 +28,20 @@ namespace DevExpress.Utils.Registrator {
                     // Whole assembly names are matched case-insensitively against the lowercase
                     // list.
                     if (Array.IndexOf(systemNames, assembly.GetName().Name.ToLower(System.Globalization.CultureInfo.InvariantCulture)) != -1) continue;
-                    Type[] types = assembly.GetTypes();
+                    Type[] types;
+                    try {
+                        types = assembly.GetTypes();
+                    }
+                    catch(ReflectionTypeLoadException e) {
+                        types = e.Types;
+                    }
+                    catch {
+                        continue;
+                    }
+                    if(types == null) continue;
                     for(int i = 0; i < types.Length; i++) {
                         Type checkedType = types[i];
+                        if(checkedType == null) continue;
                         // A null baseType sends every type to the handler. IsSubclassOf excludes
                         // baseType itself.
                         if(baseType == null || checkedType.IsSubclassOf(baseType)) {
