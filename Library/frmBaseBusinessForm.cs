@@ -301,21 +301,6 @@ namespace Library
     public class frmBaseBusinessFormForQuery : frmBaseDataForm
     {
         protected bllBaseBusiness _BLL;
-        private bool _Initializing;
-
-        protected override void InitializeForm()
-        {
-            // A Load handler that calls base.InitializeForm() directly would skip the form's own
-            // override, which sets _SummaryView: run the override, which comes back here.
-            if (_SummaryView == null && !_Initializing)
-            {
-                _Initializing = true;
-                InitializeForm();
-                _Initializing = false;
-                return;
-            }
-            base.InitializeForm();
-        }
 
         protected override void InitButtons()
         {

@@ -113,7 +113,7 @@ namespace MemberModule
 
         private void frmQueryDO_Load(object sender, EventArgs e)
         {
-            base.InitializeForm();
+            this.InitializeForm();
         }
 
         /// <summary>
