@@ -395,7 +395,7 @@ namespace SalesModule
                         e.Valid = false;
                     }
                 }
-                else if (gv.FocusedColumn.Name == "colD_GoodsID" && e.Value.ToString().Trim() != "" & ConvertEx.ToDecimal(gv.GetDataRow(gv.FocusedRowHandle)["Qty"]) > 0 &
+                else if (gv.FocusedColumn.Name == "colD_GoodsID" && ConvertEx.ToString(e.Value).Trim() != "" & ConvertEx.ToDecimal(gv.GetDataRow(gv.FocusedRowHandle)["Qty"]) > 0 &
                     txtWarehouse.EditValue.ToString().Trim() != "")
                 {
                     decimal _stock = DataDictCache.GetStockBy(gv.GetRowCellValue(gv.FocusedRowHandle, "GoodsID").ToString().Trim(), txtWarehouse.EditValue.ToString().Trim());

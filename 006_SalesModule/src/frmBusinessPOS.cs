@@ -1444,8 +1444,11 @@ namespace SalesModule
                     base.DoSave(sender);
                 }
                 else
+                {
                     Common.Msg.Warning("保存失败!");
-                // Reached after both outcomes of the save. The receipt preview opens, then a fresh
+                    return;
+                }
+                // Reached after a successful save. The receipt preview opens, then a fresh
                 // sale starts.
                 DoPreview(_buttons.GetButtonByName("btnPreview"));
                 DoAdd(_buttons.GetButtonByName("btnAdd"));
@@ -1935,7 +1938,7 @@ namespace SalesModule
                         e.Valid = false;
                     }
                 }
-                else if (view.FocusedColumn.Name == "colD_GoodsID" && e.Value.ToString().Trim() != "" & ConvertEx.ToDecimal(view.GetDataRow(view.FocusedRowHandle)["Qty"]) > 0 & ConvertEx.ToString(txtWarehouse.EditValue).Trim() != "")
+                else if (view.FocusedColumn.Name == "colD_GoodsID" && ConvertEx.ToString(e.Value).Trim() != "" & ConvertEx.ToDecimal(view.GetDataRow(view.FocusedRowHandle)["Qty"]) > 0 & ConvertEx.ToString(txtWarehouse.EditValue).Trim() != "")
                 {
                     // When the goods code changes on a row that already has a quantity, that
                     // quantity is checked against the new item's stock.
