@@ -136,7 +136,7 @@ namespace SalesModule
             // The default discount is the customer's discount shown in labDiscount. When that is
             // empty or not positive, 1 is used, meaning the full tag price.
             gvDetail.SetRowCellValue(FocusedRowHandle, colD_Discount, Common.ConvertEx.ToDecimal(labDiscount.Text) > 0 ? Common.ConvertEx.ToDecimal(labDiscount.Text) : 1);
-            DataRow[] dr = DataDictCache.Cache.Trader.Select(" TraderID='" + txtCustomer.EditValue.ToString().Replace("'", "''") + "'");
+            DataRow[] dr = DataDictCache.Cache.Trader.Select(" TraderID='" + ConvertEx.ToString(txtCustomer.EditValue).Replace("'", "''") + "'");
             if (dr.Length > 0)
             {
                 // Price follows the customer grade: 4096 or 2048 take TagPrice, 8192
@@ -465,7 +465,7 @@ namespace SalesModule
                     }
                     else
                     {
-                        DataRow[] dr = DataDictCache.Cache.Trader.Select(" TraderID='" + txtCustomer.EditValue.ToString().Replace("'", "''") + "'");
+                        DataRow[] dr = DataDictCache.Cache.Trader.Select(" TraderID='" + ConvertEx.ToString(txtCustomer.EditValue).Replace("'", "''") + "'");
                         if (dr.Length > 0)
                         {
                             if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == 4096 || ConvertEx.ToInt(dr[0]["TraderGrade"]) == 2048)

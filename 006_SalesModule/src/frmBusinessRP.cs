@@ -389,7 +389,7 @@ namespace SalesModule
                 }
                 else
                 {
-                    DataRow[] rows = Business.DataDictCache.Cache.Trader.Select(" TraderID='" + txtCustomer.EditValue.ToString().Replace("'", "''") + "'");
+                    DataRow[] rows = Business.DataDictCache.Cache.Trader.Select(" TraderID='" + Common.ConvertEx.ToString(txtCustomer.EditValue).Replace("'", "''") + "'");
                     if (rows.Length > 0)
                     {
                         // 零售商 gets the list price, 代理商 the wholesale price and 经销商 the agent
