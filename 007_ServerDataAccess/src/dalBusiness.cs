@@ -201,6 +201,12 @@ namespace Server.DataAccess
                 sbWhere.Append(" and " + tb_Business.OrderID + " like'%'+@DocNos+'%'");
             }
 
+            bool isAdmin = Loginer.CurrentUser.IsAdmin();
+            if (!isAdmin)
+            {
+                sbWhere.Append("  and CHARINDEX(','+" + tb_Business.WarehouseID + "+',',','+@Warehouses+',')>0 ");
+            }
+
 
             string sql = "select * from " + _SummaryTableName + " where OrderID like '" + orderIDPrefix + "%' " +
                          sbWhere.ToString();
@@ -208,6 +214,8 @@ namespace Server.DataAccess
             SqlCommandBase cmd = SqlBuilder.BuildSqlCommandBase(sql);
             if (docNos != string.Empty)
                 cmd.AddParam("@DocNos", SqlDbType.NVarChar, docNos ?? string.Empty);
+            if (!isAdmin)
+                cmd.AddParam("@Warehouses", SqlDbType.NVarChar, Loginer.CurrentUser.Warehouses ?? string.Empty);
             DataTable dt = DataProvider.Instance.GetTable(cmd.SqlCommand, tb_Business.__TableName);
 
             return dt;
