@@ -79,6 +79,8 @@ namespace Tests
             foreach (BaseEdit box in editors.Controls.OfType<BaseEdit>().Where(e => e.Visible && (e.TabStop || All(e).Any(c => c.TabStop))))
                 Assert.Same(box, editors.GetChildAtPoint(new System.Drawing.Point(box.Left + 5, box.Top + 5)));
             Enter(form, "表单会员", "13911112222", 0.85m);
+            // A birthday 35 days on always falls in a later month, often in the next year.
+            Editor(form, tb_Trader.Birthday).EditValue = DateTime.Today.AddDays(35).AddYears(-30);
             Assert.Empty(Click(form, "btnSave"));
             DataRow stored = Stored(id).Rows[0];
             Assert.Equal("表单会员", stored[tb_Trader.TraderName]);
@@ -91,6 +93,9 @@ namespace Tests
             Find<BaseEdit>(form, "txt_keyString").EditValue = "13911112222";
             Assert.Empty(ModalDialogs.Run(Find<SimpleButton>(form, "btnQuery").PerformClick));
             GridView view = Summary(form);
+            Assert.Equal(1, view.RowCount);
+            Find<BaseEdit>(form, "cmb_FutureBirthday").EditValue = 40;
+            Assert.Empty(ModalDialogs.Run(Find<SimpleButton>(form, "btnQuery").PerformClick));
             Assert.Equal(1, view.RowCount);
             view.FocusedRowHandle = view.LocateByDisplayText(0, view.Columns[tb_Trader.TraderID], id);
             Assert.Equal(0, view.FocusedRowHandle);

@@ -62,10 +62,9 @@ namespace Server.DataAccess
 
             }
 
-            // Compares month-day as mmdd. Prefixing "1000" turns 0315 into 10000315, so
-            // subtraction gives mmdd differences; e.g. 0320 − 0315 = 5. Across a month it is not a
-            // day count (0401 − 0330 = 71), and birthdays after year end are never matched.
-            if (futureBirthdayByDay > 0) condition.Append(" and right(Convert(varchar," + Models.tb_Trader.Birthday + ",112),4)>=right(Convert(varchar,getdate(),112),4) and (Convert(int,'1000'+right(Convert(varchar," + Models.tb_Trader.Birthday + ",112),4)) - Convert(int,'1000'+right(Convert(varchar,getdate(),112),4)))<=" + futureBirthdayByDay);
+            // Counts days from today to this year's birthday, or to next year's once this year's
+            // has passed, and keeps those within futureBirthdayByDay days.
+            if (futureBirthdayByDay > 0) condition.Append(" and (DATEDIFF(day,getdate(),DATEADD(year,DATEDIFF(year," + Models.tb_Trader.Birthday + ",getdate())," + Models.tb_Trader.Birthday + ")) between 0 and " + futureBirthdayByDay + " or DATEDIFF(day,getdate(),DATEADD(year,DATEDIFF(year," + Models.tb_Trader.Birthday + ",getdate())+1," + Models.tb_Trader.Birthday + ")) between 0 and " + futureBirthdayByDay + ")");
 
 
             // Same yyyymmdd string comparison on CreationDate as in the goods search, with

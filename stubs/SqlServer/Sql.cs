@@ -813,6 +813,15 @@ namespace SqlServerStandIn
                 ExpectOp(")");
                 return new E(s, ty);
             }
+            if (name == "DATEADD" || name == "DATEDIFF")
+            {
+                string part = t[p++].S.ToLowerInvariant(); ExpectOp(",");
+                var a = Expr(); ExpectOp(","); var b = Expr(); ExpectOp(")");
+                if (part != "day" && part != "year") throw new SqlError("'" + part + "' is not a date part this stand-in knows.", 155);
+                if (name == "DATEADD") return new E("strftime('%Y-%m-%d %H:%M:%f', " + b.S + ", (" + a.S + ") || ' " + part + "s')", SqlType.DateTime);
+                string unit = part == "day" ? "julianday(date(#))" : "strftime('%Y', #)";
+                return new E("CAST(" + unit.Replace("#", b.S) + " - " + unit.Replace("#", a.S) + " AS INTEGER)", SqlType.Int);
+            }
             if (name == "COUNT")
             {
                 string arg = AcceptOp("*") ? "*" : (Accept("DISTINCT") ? "DISTINCT " : "") + Expr().S;
