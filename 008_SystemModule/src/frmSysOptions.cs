@@ -863,7 +863,7 @@ namespace SystemModule
 				{
 					if(rows[0]["EditValue"]!=aProperty.GetValue(tempOption,null))
 					{
-						rows[0]["EditValue"] = aProperty.GetValue(tempOption,null);
+						rows[0]["EditValue"] = aProperty.GetValue(tempOption,null) is bool ? ((bool)aProperty.GetValue(tempOption,null) ? "Y" : "N") : aProperty.GetValue(tempOption,null);
 					}
 				}
 				// Every SystemOptions property, with or without a control, goes through
