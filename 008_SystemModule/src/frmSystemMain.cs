@@ -75,7 +75,7 @@ namespace SystemModule
                 btnCustomMenuAuth.Enabled = menuCustomMenuAuth.Enabled;
                 btnLog.Enabled = menuLog.Enabled;
                 btnSetup.Enabled = menuItemSetup.Enabled;
-              
+                btnUserAuthority.Enabled = menuItemUserAuth.Enabled;
 
                 btnDataInit.Enabled = menuDataInit.Enabled;
                 btnOrderManage.Enabled = menuItemOrderManage.Enabled;
