@@ -669,6 +669,8 @@ namespace AccountModule
                 btnGetMoney.Enabled = menuGetMoney.Enabled;
                 btnPayMoney.Enabled = menuPayMoney.Enabled;
                 btnOtherPay.Enabled = menuDailyPay.Enabled;
+                btnAccountAmount.Enabled = menuAccountAmount.Enabled;
+                btnMoneyCheckUp.Enabled = menuQueryCheck.Enabled;
                 // The salary button is hidden rather than disabled when its menu item is disabled.
                 btnSalary.Visible = menuSalary.Enabled;
             }
