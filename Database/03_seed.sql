@@ -107,6 +107,6 @@ INSERT INTO tb_sys_TableFieldCaption (TableName, FieldName, FieldCaption, FieldT
 INSERT INTO tb_sys_TableFieldCaption (TableName, FieldName, FieldCaption, FieldType, IsDisplay) VALUES ('tb_Trader', 'Remark', N'备注', 'nvarchar', 'N')
 GO
 
--- 员工工资 vouchers are kept by 001_AccountModule's frmAccountSalary.
+-- 员工工资 vouchers are kept by AccountModule's frmAccountSalary.
 UPDATE tb_BusinessTables SET FormName = 'frmAccountSalary' WHERE Header = 'GZ'
 GO

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The DevExpress pieces shipped in 004, 009, 010 and 011, built into the stand-in.</summary>
+    /// <summary>The DevExpress pieces shipped in DevExpress/, built into the stand-in.</summary>
     public class DevExpressPiecesTests
     {
         [Fact]
