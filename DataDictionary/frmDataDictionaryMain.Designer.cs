@@ -126,7 +126,7 @@ namespace DataDictionary
             this.menuGoods.Name = "menuGoods";
             this.menuGoods.Size = new System.Drawing.Size(152, 22);
             this.menuGoods.Text = "商品资料";
-            this.menuGoods.Click += new System.EventHandler(this.menuProduct_Click);
+            this.menuGoods.Click += new System.EventHandler(this.menuGoods_Click);
             // 
             // menuCategory
             // 
@@ -419,7 +419,7 @@ namespace DataDictionary
             this.btnGoods.Size = new System.Drawing.Size(84, 84);
             this.btnGoods.TabIndex = 50;
             this.btnGoods.Text = "商品资料";
-            this.btnGoods.Click += new System.EventHandler(this.menuProduct_Click);
+            this.btnGoods.Click += new System.EventHandler(this.menuGoods_Click);
             // 
             // btnSales
             // 

@@ -80,7 +80,7 @@ namespace DataDictionary
             MdiTools.OpenChildForm((this.MdiParent as IMdiForm), typeof(frmPerson), sender as ToolStripMenuItem);
         }
 
-        private void menuProduct_Click(object sender, EventArgs e)
+        private void menuGoods_Click(object sender, EventArgs e)
         {
             MdiTools.OpenChildForm((this.MdiParent as IMdiForm), typeof(frmGoods), sender as ToolStripMenuItem);
         }

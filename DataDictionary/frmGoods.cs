@@ -110,7 +110,7 @@ namespace DataDictionary
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frmProduct_Load(object sender, EventArgs e)
+        private void frmGoods_Load(object sender, EventArgs e)
         {
             InitializeForm();
         }
@@ -1533,7 +1533,7 @@ namespace DataDictionary
             this.EnterFocusNextControl = true;
             this.Name = "frmGoods";
             this.Text = "商品资料";
-            this.Load += new System.EventHandler(this.frmProduct_Load);
+            this.Load += new System.EventHandler(this.frmGoods_Load);
             this.tpSummary.ResumeLayout(false);
             this.pnlSummary.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tcBusiness)).EndInit();

@@ -197,7 +197,7 @@ namespace DataDictionary
             }
         }
 
-        private void frmCustomer_Load(object sender, EventArgs e)
+        private void frmMyAccount_Load(object sender, EventArgs e)
         {
             this.InitializeForm();
         }
@@ -603,7 +603,7 @@ namespace DataDictionary
             base.EnterFocusNextControl = true;
             base.Name = "frmMyAccount";
             this.Text = "资金账户";
-            base.Load += new EventHandler(this.frmCustomer_Load);
+            base.Load += new EventHandler(this.frmMyAccount_Load);
             this.tpSummary.ResumeLayout(false);
             this.pnlSummary.ResumeLayout(false);
             this.tcBusiness.EndInit();

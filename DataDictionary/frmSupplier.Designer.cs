@@ -1002,7 +1002,7 @@ namespace DataDictionary
             this.EnterFocusNextControl = true;
             this.Name = "frmSupplier";
             this.Text = "供应商资料";
-            this.Load += new System.EventHandler(this.frmCustomer_Load);
+            this.Load += new System.EventHandler(this.frmSupplier_Load);
             this.tpSummary.ResumeLayout(false);
             this.pnlSummary.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tcBusiness)).EndInit();

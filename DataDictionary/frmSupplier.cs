@@ -22,7 +22,7 @@ namespace DataDictionary
 
 
         #region --系统自动生成
-        private void frmCustomer_Load(object sender, EventArgs e)
+        private void frmSupplier_Load(object sender, EventArgs e)
         {
             this.InitializeForm();
         }

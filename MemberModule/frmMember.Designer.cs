@@ -1354,7 +1354,7 @@ namespace MemberModule
             this.EnterFocusNextControl = true;
             this.Name = "frmMember";
             this.Text = "会员资料";
-            this.Load += new System.EventHandler(this.frmCustomer_Load);
+            this.Load += new System.EventHandler(this.frmMember_Load);
             this.tpSummary.ResumeLayout(false);
             this.pnlSummary.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tcBusiness)).EndInit();

@@ -29,7 +29,7 @@ namespace MemberModule
             InitializeComponent();
         }
 
-        private void frmCustomer_Load(object sender, EventArgs e)
+        private void frmMember_Load(object sender, EventArgs e)
         {
             InitializeForm();
         }

@@ -111,7 +111,7 @@ namespace MemberModule
             OpenSelect(ExcelHelp.ExportGridViewToExcel(this.gvSummary, this.Text));
         }
 
-        private void frmQueryDO_Load(object sender, EventArgs e)
+        private void frmQueryCheckMember_Load(object sender, EventArgs e)
         {
             this.InitializeForm();
         }
@@ -443,7 +443,7 @@ namespace MemberModule
             base.ClientSize = new System.Drawing.Size(938, 621);
             base.Name = "frmQueryCheckMember";
             this.Text = "会员交易对账单";
-            base.Load += new EventHandler(this.frmQueryDO_Load);
+            base.Load += new EventHandler(this.frmQueryCheckMember_Load);
             this.pnlSummary.ResumeLayout(false);
             this.gcNavigator.EndInit();
             this.gcNavigator.ResumeLayout(false);

@@ -1039,7 +1039,7 @@ namespace SalesModule
             this.Name = "frmBusinessPOS";
             this.Text = "POS收银";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBusinessPOS_FormClosing);
-            this.Load += new System.EventHandler(this.frmBusinessDO_Load);
+            this.Load += new System.EventHandler(this.frmBusinessPOS_Load);
             this.Controls.SetChildIndex(this.menuStrip1, 0);
             this.Controls.SetChildIndex(this.txtFocusForSave, 0);
             this.Controls.SetChildIndex(this.gcNavigator, 0);
@@ -1200,7 +1200,7 @@ namespace SalesModule
         {
             InitializeComponent();
         }
-        private void frmBusinessDO_Load(object sender, EventArgs e)
+        private void frmBusinessPOS_Load(object sender, EventArgs e)
         {
             InitializeForm();
 

@@ -41,7 +41,7 @@ namespace SalesModule
 		/// <summary>
 		/// 窗体载入
 		/// </summary>		
-		private void frmBusinessDO_Load(object sender, System.EventArgs e)
+		private void frmBusinessRP_Load(object sender, System.EventArgs e)
 		{
 			InitializeForm();
 		}
@@ -2155,7 +2155,7 @@ namespace SalesModule
             this.ClientSize = new System.Drawing.Size(938, 621);
             this.Name = "frmBusinessRP";
             this.Text = "售后服务";
-            this.Load += new System.EventHandler(this.frmBusinessDO_Load);
+            this.Load += new System.EventHandler(this.frmBusinessRP_Load);
             this.tpSummary.ResumeLayout(false);
             this.pnlSummary.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tcBusiness)).EndInit();

@@ -28,7 +28,7 @@ namespace SalesModule
 		/// cleared again in the same branch, or every later cell edit is ignored.
 		/// </summary>
 		private bool IsDiscountEvent = false;
-		private void frmBusinessDO_Load(object sender, EventArgs e)
+		private void frmBusinessSO_Load(object sender, EventArgs e)
 		{
 			InitializeForm();
 		}
@@ -1865,7 +1865,7 @@ namespace SalesModule
             this.ClientSize = new System.Drawing.Size(1012, 634);
             this.Name = "frmBusinessSO";
             this.Text = "销售订单";
-            this.Load += new System.EventHandler(this.frmBusinessDO_Load);
+            this.Load += new System.EventHandler(this.frmBusinessSO_Load);
             this.tpSummary.ResumeLayout(false);
             this.pnlSummary.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tcBusiness)).EndInit();

@@ -74,7 +74,7 @@ namespace SystemModule
 		}
 
 
-		private void frmQueryDO_Load(object sender, System.EventArgs e)
+		private void frmOrdersManager_Load(object sender, System.EventArgs e)
 		{
 			InitializeForm();
 		}
@@ -878,7 +878,7 @@ namespace SystemModule
             this.ClientSize = new System.Drawing.Size(938, 621);
             this.Name = "frmOrdersManager";
             this.Text = "单据管理";
-            this.Load += new System.EventHandler(this.frmQueryDO_Load);
+            this.Load += new System.EventHandler(this.frmOrdersManager_Load);
             this.pnlSummary.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gcNavigator)).EndInit();
             this.gcNavigator.ResumeLayout(false);

@@ -138,7 +138,7 @@ namespace SystemModule
             this.menuItemUserAuth.Name = "menuItemUserAuth";
             this.menuItemUserAuth.Size = new System.Drawing.Size(152, 22);
             this.menuItemUserAuth.Text = "用户权限";
-            this.menuItemUserAuth.Click += new System.EventHandler(this.menuItemUserMgr_Click);
+            this.menuItemUserAuth.Click += new System.EventHandler(this.menuItemUserAuth_Click);
             // 
             // menuCustomMenuAuth
             // 
@@ -355,7 +355,7 @@ namespace SystemModule
             this.btnUserAuthority.Size = new System.Drawing.Size(84, 84);
             this.btnUserAuthority.TabIndex = 19;
             this.btnUserAuthority.Text = "用户权限";
-            this.btnUserAuthority.Click += new System.EventHandler(this.menuItemUserMgr_Click);
+            this.btnUserAuthority.Click += new System.EventHandler(this.menuItemUserAuth_Click);
             // 
             // xxxToolStripMenuItem
             // 

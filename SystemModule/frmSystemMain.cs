@@ -118,7 +118,7 @@ namespace SystemModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void menuItemUserMgr_Click(object sender, EventArgs e)
+        private void menuItemUserAuth_Click(object sender, EventArgs e)
         {
             // When a tile button raises this, the sender is a SimpleButton, so the cast passes
             // null instead of a menu item.
