@@ -211,15 +211,15 @@ namespace DataDictionary
 
            
 
-            OpenFileDialog o = new OpenFileDialog();
-            o.Filter = "图片文件(*.jpg,*.png,*.bmp)|*.jpg;*.png;*.bmp";
+            OpenFileDialog fileDialog = new OpenFileDialog();
+            fileDialog.Filter = "图片文件(*.jpg,*.png,*.bmp)|*.jpg;*.png;*.bmp";
 
-            if (o.ShowDialog() == DialogResult.OK)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 // The photo is written into the first row of the business object's bound table, so
                 // it is saved together with the record and not only shown in the picture box.
                 System.Data.DataRow dr = _BLL.DataBinder.Rows[0];
-                Image img = Image.FromFile(o.FileName);
+                Image img = Image.FromFile(fileDialog.FileName);
 
                 // The picture is resized to 240x240 before its bytes are taken, so the stored
                 // bytes come from the resized picture and not from the file the user picked.

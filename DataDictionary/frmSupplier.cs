@@ -261,20 +261,20 @@ namespace DataDictionary
                             // imported suppliers count as in use.
                             if (!dt.Columns.Contains("InUse"))
                             {
-                                DataColumn isMemberCol = new DataColumn();
-                                isMemberCol.DataType = System.Type.GetType("System.String");
-                                isMemberCol.ColumnName = "InUse";
-                                isMemberCol.DefaultValue = "Y";
-                                dt.Columns.Add(isMemberCol);
+                                DataColumn inUseColumn = new DataColumn();
+                                inUseColumn.DataType = System.Type.GetType("System.String");
+                                inUseColumn.ColumnName = "InUse";
+                                inUseColumn.DefaultValue = "Y";
+                                dt.Columns.Add(inUseColumn);
                             }
                             // Sheets without TraderGrade get one whose default is "供应商".
                             if (!dt.Columns.Contains("TraderGrade"))
                             {
-                                DataColumn isMemberCol = new DataColumn();
-                                isMemberCol.DataType = System.Type.GetType("System.String");
-                                isMemberCol.ColumnName = "TraderGrade";
-                                isMemberCol.DefaultValue = "供应商";
-                                dt.Columns.Add(isMemberCol);
+                                DataColumn gradeColumn = new DataColumn();
+                                gradeColumn.DataType = System.Type.GetType("System.String");
+                                gradeColumn.ColumnName = "TraderGrade";
+                                gradeColumn.DefaultValue = "供应商";
+                                dt.Columns.Add(gradeColumn);
                             }
                             // This runs after the caption mapping, so a sheet titled only with
                             // captions still passes. The warning lists the captions of the missing

@@ -71,18 +71,18 @@ namespace MemberModule
             this.txtSex.Properties.Items.Add("女");
             DataBinder.BindingLookupEditDataSource(colInUse.ColumnEdit as RepositoryItemLookUpEdit, DataDictCache.Cache.IsOrNot, "IsOrNotName", "IsOrNot");
             // The grade lookup lists only grades whose TraderType is 'VIP'.
-            System.Data.DataView dvIncident2 = new System.Data.DataView(DataDictCache.Cache.TraderGrade);
-            dvIncident2.RowFilter = " TraderType='VIP' ";
-            DataBinder.BindingLookupEditDataSource(txtGradeValue, dvIncident2, "GradeName", "GradeValue");
+            System.Data.DataView vipGrades = new System.Data.DataView(DataDictCache.Cache.TraderGrade);
+            vipGrades.RowFilter = " TraderType='VIP' ";
+            DataBinder.BindingLookupEditDataSource(txtGradeValue, vipGrades, "GradeName", "GradeValue");
             // The grade lookup and 电邮 lie under the 备注 memo, so Tab passes them by.
             txtGradeValue.TabStop = txtEmail.TabStop = false;
 
           
-            System.Data.DataView dvIncident3 = new System.Data.DataView(DataDictCache.Cache.Trader);
+            System.Data.DataView introducers = new System.Data.DataView(DataDictCache.Cache.Trader);
             // Only traders whose TraderGrade is one of the listed values can be chosen as
             // introducer.
-            dvIncident3.RowFilter = " TraderGrade in (1,2,4,8) ";
-            DataBinder.BindingLookupEditDataSource(txtIntroducePerson, dvIncident3, "TraderName", "TraderID");
+            introducers.RowFilter = " TraderGrade in (1,2,4,8) ";
+            DataBinder.BindingLookupEditDataSource(txtIntroducePerson, introducers, "TraderName", "TraderID");
 
         }
         /// <summary>
@@ -289,10 +289,10 @@ namespace MemberModule
             if (_UpdateType == UpdateType.Add || _UpdateType == UpdateType.Modify)
             {
                 //检查客户名称是否重复
-                string exitsCode = this._BLL.CheckOtherFieldsExists(txtTraderID.Text, this.txtTraderName.Text.Trim(), tb_Trader.TraderName);
-                if (exitsCode.Length > 0)
+                string existingCode = this._BLL.CheckOtherFieldsExists(txtTraderID.Text, this.txtTraderName.Text.Trim(), tb_Trader.TraderName);
+                if (existingCode.Length > 0)
                 {
-                    if (!Msg.AskQuestion("会员姓名[" + this.txtTraderName.Text.Trim() + "]与会员编号[" + exitsCode + "]对应的姓名重复,是否继续？"))
+                    if (!Msg.AskQuestion("会员姓名[" + this.txtTraderName.Text.Trim() + "]与会员编号[" + existingCode + "]对应的姓名重复,是否继续？"))
                     {
                         this.txtTraderName.Focus();
                         this.txtTraderName.SelectAll();
@@ -306,10 +306,10 @@ namespace MemberModule
             if (IsAddOrEditMode && !string.IsNullOrEmpty(txtMobile.Text))
             {
                 //检查手机是否重复
-                string exitsCode = this._BLL.CheckOtherFieldsExists(txtTraderID.Text, this.txtMobile.Text.Trim(), tb_Trader.Mobile);
-                if (exitsCode.Length > 0)
+                string existingCode = this._BLL.CheckOtherFieldsExists(txtTraderID.Text, this.txtMobile.Text.Trim(), tb_Trader.Mobile);
+                if (existingCode.Length > 0)
                 {
-                    Msg.Warning("手机号码[" + this.txtMobile.Text.Trim() + "]已存在，并与编号为[" + exitsCode + "]所对应的单位手机号码重复!\n(为避免重复及方便管理，一个手机号只能建一个会员。)");
+                    Msg.Warning("手机号码[" + this.txtMobile.Text.Trim() + "]已存在，并与编号为[" + existingCode + "]所对应的单位手机号码重复!\n(为避免重复及方便管理，一个手机号只能建一个会员。)");
                     this.txtMobile.Focus();
                     this.txtMobile.SelectAll();
                     return false;
@@ -318,10 +318,10 @@ namespace MemberModule
             if (IsAddOrEditMode && !string.IsNullOrEmpty(txtMobile.Text))
             {
                 //检查手机是否重复
-                string exitsCode = this._BLL.CheckOtherFieldsExists(txtTraderID.Text, this.txtMobile.Text.Trim(), tb_Trader.Mobile);
-                if (exitsCode.Length > 0)
+                string existingCode = this._BLL.CheckOtherFieldsExists(txtTraderID.Text, this.txtMobile.Text.Trim(), tb_Trader.Mobile);
+                if (existingCode.Length > 0)
                 {
-                    Msg.Warning("手机号码[" + this.txtMobile.Text.Trim() + "]已存在，并与编号为[" + exitsCode + "]所对应的单位手机号码重复!\n(为避免重复及方便管理，一个手机号只能建一个会员。)");
+                    Msg.Warning("手机号码[" + this.txtMobile.Text.Trim() + "]已存在，并与编号为[" + existingCode + "]所对应的单位手机号码重复!\n(为避免重复及方便管理，一个手机号只能建一个会员。)");
                     this.txtMobile.Focus();
                     this.txtMobile.SelectAll();
                     return false;
@@ -446,14 +446,14 @@ namespace MemberModule
                  Msg.ShowInformation("[未授权]用户不提供图片功能，请联系软件服务商购买[正版授权]！\n服务热线：13800000000 ，010-00000000 ，QQ：10000000\n淘宝店铺：shop.example");
                 return;
             }
-            OpenFileDialog delFile = new OpenFileDialog();
-            delFile.Filter = "图片文件(*.jpg,*.png,*.bmp)|*.jpg;*.png;*.bmp";
-            if (delFile.ShowDialog() == DialogResult.OK)
+            OpenFileDialog fileDialog = new OpenFileDialog();
+            fileDialog.Filter = "图片文件(*.jpg,*.png,*.bmp)|*.jpg;*.png;*.bmp";
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 // The chosen file is resized to 240x240 before it is shown. The resized image, not
                 // the original file, is what gets stored in the row.
                 DataRow dr = _BLL.DataBinder.Rows[0];
-                System.Drawing.Image image = System.Drawing.Image.FromFile(delFile.FileName);
+                System.Drawing.Image image = System.Drawing.Image.FromFile(fileDialog.FileName);
                 picPhoto.Image = CImageLibrary.ResizeImage(image, 240, 240);
                 dr[tb_Trader.PhotoImg] = CImageLibrary.GetImageBytes(picPhoto.Image);
             }

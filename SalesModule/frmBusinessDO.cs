@@ -93,9 +93,9 @@ namespace SalesModule
         }
         public virtual void DoPrintVoucher(IButtonInfo button)
         {
-            string path = base.GetSummaryFieldValue(tb_Business.__KeyName);
+            string docNo = base.GetSummaryFieldValue(tb_Business.__KeyName);
             // Mode 1 is the same value DoPreview passes.
-            frmPreviewBusiness.Execute(path, "rptBusinessPS.frx", 1, this);
+            frmPreviewBusiness.Execute(docNo, "rptBusinessPS.frx", 1, this);
         }
         //条码打印
         private void OnStockCode_Validating(object sender, System.ComponentModel.CancelEventArgs e)
@@ -103,10 +103,10 @@ namespace SalesModule
             // Checks only while adding or editing. Empty text passes.
             if (!this.IsAddOrEditMode) return;
             if (string.IsNullOrEmpty((sender as ButtonEdit).Text)) return;
-            string stunner = (sender as ButtonEdit).EditValue.ToString().Trim();
+            string goodsID = (sender as ButtonEdit).EditValue.ToString().Trim();
             // Single quotes are doubled because the id is placed inside a quoted literal in a
             // DataTable.Select filter.
-            DataRow[] dr1 = DataDictCache.Cache.Goods.Select(" GoodsID='" + stunner.Replace("'", "''") + "'");
+            DataRow[] dr1 = DataDictCache.Cache.Goods.Select(" GoodsID='" + goodsID.Replace("'", "''") + "'");
             if (dr1.Length > 0)
             {
                 this.SearchStockCallBack(dr1[0]);
@@ -313,7 +313,7 @@ namespace SalesModule
         public void gvDetail_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
         {
             GridView gv = sender as GridView;
-            decimal _TagPrice = 0;
+            decimal discount = 0;
             ///添加当折扣小于折扣控制时不能保存
             if (gv.FocusedColumn.Name == "colD_Discount")
             {
@@ -349,20 +349,20 @@ namespace SalesModule
                         // Implied discount is price / tag price to 5 places, e.g. 159 / 200 =
                         // 0.795, which is rejected against a limit of 0.8. An accepted value is
                         // written to Discount. With no positive tag price the discount becomes 1.
-                        _TagPrice = 1;
+                        discount = 1;
                         if (gv.Columns.Contains(gv.Columns["TagPrice"]) && ConvertEx.ToDecimal(gv.GetDataRow(gv.FocusedRowHandle)[tb_Goods.TagPrice]) > 0)
                         {
-                            _TagPrice = Math.Round(Common.ConvertEx.ToDecimal(e.Value) / ConvertEx.ToDecimal(gv.GetDataRow(gv.FocusedRowHandle)[tb_Goods.TagPrice]), 5, MidpointRounding.AwayFromZero);
-                            if (_TagPrice < Loginer.CurrentUser.Discount)
+                            discount = Math.Round(Common.ConvertEx.ToDecimal(e.Value) / ConvertEx.ToDecimal(gv.GetDataRow(gv.FocusedRowHandle)[tb_Goods.TagPrice]), 5, MidpointRounding.AwayFromZero);
+                            if (discount < Loginer.CurrentUser.Discount)
                             {
                                 Msg.Warning("您的最低折扣权限为" + Loginer.CurrentUser.Discount.ToString() + ",当前商品价格不得低于" + Math.Round(
                                ConvertEx.ToDecimal(gv.GetDataRow(gv.FocusedRowHandle)[tb_Goods.TagPrice]) * Loginer.CurrentUser.Discount, 2, MidpointRounding.AwayFromZero).ToString() + "。");
                                 e.ErrorText = "您的最低折扣权限为" + Loginer.CurrentUser.Discount.ToString() + "。(按Esc键取消)";
                                 e.Valid = false;
                             }
-                            else gv.SetRowCellValue(gv.FocusedRowHandle, "Discount", _TagPrice);
+                            else gv.SetRowCellValue(gv.FocusedRowHandle, "Discount", discount);
                         }
-                        else gv.SetRowCellValue(gv.FocusedRowHandle, "Discount", _TagPrice);
+                        else gv.SetRowCellValue(gv.FocusedRowHandle, "Discount", discount);
                     }
             }
             else if (SystemConfig.CurrentConfig.IsCheckStockWhenOut && (gv.FocusedColumn.Name == "colD_GoodsID" || gv.FocusedColumn.Name == "colD_Qty"))
@@ -658,18 +658,18 @@ namespace SalesModule
         public override void DoPrint(IButtonInfo button)
         {
             // Print, preview and design pass modes 0, 1 and 2 on the same report.
-            string path = base.GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(path, "rptBusinessDO.frx", 0, this);
+            string docNo = base.GetSummaryFieldValue(_BLL.KeyFieldName);
+            frmPreviewBusiness.Execute(docNo, "rptBusinessDO.frx", 0, this);
         }
         public override void DoPreview(IButtonInfo button)
         {
-            string path = base.GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(path, "rptBusinessDO.frx", 1, this);
+            string docNo = base.GetSummaryFieldValue(_BLL.KeyFieldName);
+            frmPreviewBusiness.Execute(docNo, "rptBusinessDO.frx", 1, this);
         }
         public override void DoPrintDesign(IButtonInfo button)
         {
-            string path = base.GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(path, "rptBusinessDO.frx", 2, this);
+            string docNo = base.GetSummaryFieldValue(_BLL.KeyFieldName);
+            frmPreviewBusiness.Execute(docNo, "rptBusinessDO.frx", 2, this);
         }
         public override void DoExport(IButtonInfo button)
         {

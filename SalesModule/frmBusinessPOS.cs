@@ -1607,13 +1607,12 @@ namespace SalesModule
                 dtTemp.Rows.Add(newRow);//新增一行
             }
             System.Data.DataRow mainRow = _BLL.CurrentBusiness.Tables[0].Rows[0];
-            DataTable dt = dtTemp;
             #region 将表格中的数据写到临时表里
             // The file name records Qty, Amount, TraderID, PersonID and the time. It is written
             // under the application folder so the recall picker can list these values without
             // opening the file.
-            string m_FilePath1 = System.Windows.Forms.Application.StartupPath + @"\Temp_Qty=" + _BLL.CurrentBusiness.Tables[tb_Business.__TableName].Rows[0]["Qty"].ToString().Trim() + "_Amount=" + ConvertEx.ToDecimal(mainRow[tb_Business.Amount]).ToString().Trim()+ "_TraderID=" + ConvertEx.ToString(mainRow[tb_Business.TraderID]).ToString().Trim() + "_PersonID=" + ConvertEx.ToString(mainRow[tb_Business.PersonID]).ToString().Trim() + "_DateTime=" + ConvertEx.ToDateTimeString(DateTime.Now, "yyyy-MM-ddhhmmss", false) + ".xls";
-            NPOIExcelHelper.DataTableToExcel(dt, "", m_FilePath1);
+            string cartFilePath = System.Windows.Forms.Application.StartupPath + @"\Temp_Qty=" + _BLL.CurrentBusiness.Tables[tb_Business.__TableName].Rows[0]["Qty"].ToString().Trim() + "_Amount=" + ConvertEx.ToDecimal(mainRow[tb_Business.Amount]).ToString().Trim()+ "_TraderID=" + ConvertEx.ToString(mainRow[tb_Business.TraderID]).Trim() + "_PersonID=" + ConvertEx.ToString(mainRow[tb_Business.PersonID]).Trim() + "_DateTime=" + ConvertEx.ToDateTimeString(DateTime.Now, "yyyy-MM-ddhhmmss", false) + ".xls";
+            NPOIExcelHelper.DataTableToExcel(dtTemp, "", cartFilePath);
             #endregion
             // After parking, the screen is cleared to a new empty sale.
             this._UpdateType = Common.UpdateType.None;//兼容以前逻辑
@@ -1829,14 +1828,14 @@ namespace SalesModule
 
         public override void DoPreview(IButtonInfo button)
         {
-            string relationID = _BLL.CurrentBusiness.Tables[tb_Business.__TableName].Rows[0][tb_Business.__KeyName].ToString();
-            frmPreviewBusiness.Execute(relationID, "rptBusinessPS.frx", Common.PrintPreview.Preview, this);
+            string orderID = _BLL.CurrentBusiness.Tables[tb_Business.__TableName].Rows[0][tb_Business.__KeyName].ToString();
+            frmPreviewBusiness.Execute(orderID, "rptBusinessPS.frx", Common.PrintPreview.Preview, this);
         }
 
         public override void DoPrintDesign(IButtonInfo button)
         {
-            string relationID = _BLL.CurrentBusiness.Tables[tb_Business.__TableName].Rows[0][tb_Business.__KeyName].ToString();
-            frmPreviewBusiness.Execute(relationID, "rptBusinessPS.frx", Common.PrintPreview.Design, this);
+            string orderID = _BLL.CurrentBusiness.Tables[tb_Business.__TableName].Rows[0][tb_Business.__KeyName].ToString();
+            frmPreviewBusiness.Execute(orderID, "rptBusinessPS.frx", Common.PrintPreview.Design, this);
         }
 
         #region 填充明细数据源
@@ -2146,8 +2145,8 @@ namespace SalesModule
                     gvDetail.SetRowCellValue(i, colD_Discount, ConvertEx.ToDecimal(labDiscount.Text));
                     decimal tagPrice = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_TagPrice));
                     gvDetail.SetRowCellValue(i, colD_Price, ConvertEx.ToDecimal(labDiscount.Text) * tagPrice);
-                    decimal discountQty = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_Qty));
-                    gvDetail.SetRowCellValue(i, colD_Amount, discountQty * ConvertEx.ToDecimal(labDiscount.Text) * tagPrice);
+                    decimal qty = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_Qty));
+                    gvDetail.SetRowCellValue(i, colD_Amount, qty * ConvertEx.ToDecimal(labDiscount.Text) * tagPrice);
                 }
             }
         }

@@ -570,26 +570,26 @@ namespace SalesModule
 		/// <returns></returns>
 		private bool ValidatingDetailData(DataTable detail)
 		{
-			int totalDetailCount = 0;
+			int rowHandle = 0;
 			//货号为空、数量为零
-			for (totalDetailCount = 0; totalDetailCount < this.gvDetail.RowCount; totalDetailCount++)
+			for (rowHandle = 0; rowHandle < this.gvDetail.RowCount; rowHandle++)
 			{
 								
 				//验证货号
-				if (Common.ConvertEx.ToString(this.gvDetail.GetRowCellDisplayText(totalDetailCount, tb_BusinessDetail.GoodsID)) == string.Empty)
+				if (Common.ConvertEx.ToString(this.gvDetail.GetRowCellDisplayText(rowHandle, tb_BusinessDetail.GoodsID)) == string.Empty)
 				{
 					this.gcDetail.Focus();
-					this.gvDetail.FocusedRowHandle = totalDetailCount;
+					this.gvDetail.FocusedRowHandle = rowHandle;
 					this.gvDetail.FocusedColumn = this.colD_ServiceID;
 					Msg.Warning("货号不能为空!");
 					return false;
 				}
 
 				//验证服务次数
-				if (Common.ConvertEx.ToDecimal(this.gvDetail.GetRowCellDisplayText(totalDetailCount, tb_BusinessDetail.Qty)) == 0)
+				if (Common.ConvertEx.ToDecimal(this.gvDetail.GetRowCellDisplayText(rowHandle, tb_BusinessDetail.Qty)) == 0)
 				{
 					this.gcDetail.Focus();
-					this.gvDetail.FocusedRowHandle = totalDetailCount;
+					this.gvDetail.FocusedRowHandle = rowHandle;
 					this.gvDetail.FocusedColumn = this.colD_Qty;
 					Msg.Warning("数量不能为空!");
 					return false;
@@ -753,12 +753,12 @@ namespace SalesModule
 
 			DataRow row = this._SummaryView.GetDataRow(this._SummaryView.FocusedRowHandle);
 			decimal amount = Common.ConvertEx.ToDecimal(row[tb_Business.Amount]);
-			string inventoryNo = Common.ConvertEx.ToString(row[tb_Business.OrderID]);
+			string orderID = Common.ConvertEx.ToString(row[tb_Business.OrderID]);
 			// Payment opens only for a document amount above zero. The amount comes from the
 			// focused row of the search list.
 			if (amount > 0)
 			{
-                frmPayment.Execute(new PaymentCallBack(this.PaymentCallBack), this.Name, amount, inventoryNo, Common.ConvertEx.ToString(this.txtCustomer.EditValue));
+                frmPayment.Execute(new PaymentCallBack(this.PaymentCallBack), this.Name, amount, orderID, Common.ConvertEx.ToString(this.txtCustomer.EditValue));
 			}
 		}
 		#endregion

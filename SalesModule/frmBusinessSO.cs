@@ -623,11 +623,11 @@ namespace SalesModule
         {
             AssertFocusedRow();
             DataRow summaryRow = _SummaryView.GetDataRow(_SummaryView.FocusedRowHandle);
-            decimal outStore = ConvertEx.ToDecimal(summaryRow[tb_Business.Amount]);
+            decimal amount = ConvertEx.ToDecimal(summaryRow[tb_Business.Amount]);
             // The payment form opens only for an order with a positive amount.
-            if (outStore > 0)
+            if (amount > 0)
             {
-                frmPayment.Execute(new PaymentCallBack(PaymentCallBack), this.Name, outStore);
+                frmPayment.Execute(new PaymentCallBack(PaymentCallBack), this.Name, amount);
             }
         }
 

@@ -105,25 +105,25 @@ namespace SystemModule
 
             // One lookup holds both warehouse and trader IDs under TraderID/TraderName. The grid's
             // TraderID column then shows a name whichever kind of ID a row holds.
-            System.Data.DataTable OrderType = new System.Data.DataTable();
-            OrderType.Columns.Add("TraderID", typeof(string));
-            OrderType.Columns.Add("TraderName", typeof(string));
+            System.Data.DataTable traderLookup = new System.Data.DataTable();
+            traderLookup.Columns.Add("TraderID", typeof(string));
+            traderLookup.Columns.Add("TraderName", typeof(string));
 
             for (int i = 0; i < DataDictCache.Cache.Warehouse.Rows.Count; i++)
             {
-                OrderType.Rows.Add(DataDictCache.Cache.Warehouse.Rows[i]["WarehouseID"].ToString(),
+                traderLookup.Rows.Add(DataDictCache.Cache.Warehouse.Rows[i]["WarehouseID"].ToString(),
                                     DataDictCache.Cache.Warehouse.Rows[i]["WarehouseName"].ToString());
             }
 
             for (int i = 0; i < DataDictCache.Cache.Trader.Rows.Count; i++)
             {
-                OrderType.Rows.Add(DataDictCache.Cache.Trader.Rows[i]["TraderID"].ToString(),
+                traderLookup.Rows.Add(DataDictCache.Cache.Trader.Rows[i]["TraderID"].ToString(),
                                     DataDictCache.Cache.Trader.Rows[i]["TraderName"].ToString());
             }
             
             // The column's editor must be a RepositoryItemLookUpEdit; any other editor makes the
             // cast null.
-            DataBinder.BindingLookupEditDataSource(this.colTrader.ColumnEdit as RepositoryItemLookUpEdit, OrderType, "TraderName", "TraderID");
+            DataBinder.BindingLookupEditDataSource(this.colTrader.ColumnEdit as RepositoryItemLookUpEdit, traderLookup, "TraderName", "TraderID");
 
             DataBinder.BindingLookupEditDataSource(this.colFlagApp.ColumnEdit as RepositoryItemLookUpEdit, DataDictCache.Cache.AppFlag, "FlagState", "AppFlag");
             DataBinder.BindingLookupEditDataSource(this.colWarehouseName.ColumnEdit as RepositoryItemLookUpEdit, DataDictCache.Cache.Warehouse, "WarehouseName", "WarehouseID");
