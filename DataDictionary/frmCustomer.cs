@@ -133,7 +133,7 @@ namespace DataDictionary
         // 重载ShowSummary实行查询小计功能		
         public override void ShowSummary()
         {
-            ((bllTrader)(object)_BLL).GetSummaryDataByAttributeCodes(txt_keyString.Text, 0, txt_DocDateFrom.DateTime, txt_DocDateTo.DateTime, ConvertEx.ToString(txt_Attr.EditValue), true);
+            ((bllTrader)_BLL).GetSummaryDataByAttributeCodes(txt_keyString.Text, 0, txt_DocDateFrom.DateTime, txt_DocDateTo.DateTime, ConvertEx.ToString(txt_Attr.EditValue), true);
             DoBindingSummaryGrid(_BLL.SummaryTable);
             ShowSummaryPage(true);
         }

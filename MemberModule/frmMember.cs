@@ -102,11 +102,11 @@ namespace MemberModule
         {
             base.ButtonStateChanged(currentState);
 
-            ((RepositoryItem)txtIntegral.Properties).ReadOnly = true;
-            ((RepositoryItemLookUpEdit)txtGradeValue.Properties).ReadOnly = true;
-            ((RepositoryItem)txtBalance.Properties).ReadOnly = true;
-            ((RepositoryItem)this.txtTradeTimes.Properties).ReadOnly = true;
-            ((RepositoryItem)this.txtTradeAmount.Properties).ReadOnly = true;
+            txtIntegral.Properties.ReadOnly = true;
+            txtGradeValue.Properties.ReadOnly = true;
+            txtBalance.Properties.ReadOnly = true;
+            this.txtTradeTimes.Properties.ReadOnly = true;
+            this.txtTradeAmount.Properties.ReadOnly = true;
 
             // The running totals are read-only and are maintained elsewhere. Their side buttons
             // are hidden while adding, because a new member has no totals yet.

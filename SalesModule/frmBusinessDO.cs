@@ -216,7 +216,7 @@ namespace SalesModule
                 {
                     if (i != gvDetail.FocusedRowHandle)
                     {
-                        if (gvDetail.GetRowCellDisplayText(i, "GoodsID").ToString().Trim() != "")
+                        if (gvDetail.GetRowCellDisplayText(i, "GoodsID").Trim() != "")
                         {
                             if (ConvertEx.ToString(gvDetail.GetDataRow(gvDetail.FocusedRowHandle)["GoodsID"]) == gvDetail.GetRowCellValue(i, "GoodsID").ToString().Trim())
                             {
@@ -384,7 +384,7 @@ namespace SalesModule
                         e.Valid = false;
                     }
                 }
-                if (gv.FocusedColumn.Name == "colD_Qty" && gv.GetRowCellDisplayText(gv.FocusedRowHandle, "GoodsID").ToString().Trim() != "" &
+                if (gv.FocusedColumn.Name == "colD_Qty" && gv.GetRowCellDisplayText(gv.FocusedRowHandle, "GoodsID").Trim() != "" &
                             txtWarehouse.EditValue.ToString().Trim() != "" & ConvertEx.ToDecimal(e.Value) > 0)
                 {
                     decimal _stock = DataDictCache.GetStockBy(gv.GetRowCellValue(gv.FocusedRowHandle, "GoodsID").ToString().Trim(), txtWarehouse.EditValue.ToString().Trim());
@@ -757,7 +757,7 @@ namespace SalesModule
             string OrderID = ConvertEx.ToString(row[tb_Business.OrderID]);
             if (SumAmount > 0)
             {
-                frmPayment.Execute(new PaymentCallBack(PaymentCallBack), this.Name, SumAmount, OrderID, ConvertEx.ToString(this.txtCustomer.EditValue.ToString()));
+                frmPayment.Execute(new PaymentCallBack(PaymentCallBack), this.Name, SumAmount, OrderID, this.txtCustomer.EditValue.ToString());
             }
         }
         #endregion

@@ -149,7 +149,7 @@ namespace SalesModule
                 //设置不重复检索：商品编号
                 for (int i = 0; i < gvDetail.RowCount; i++)
                 {
-                    if (i != gvDetail.FocusedRowHandle && gvDetail.GetRowCellDisplayText(i, "GoodsID").ToString().Trim() != ""
+                    if (i != gvDetail.FocusedRowHandle && gvDetail.GetRowCellDisplayText(i, "GoodsID").Trim() != ""
                         && ConvertEx.ToString(gvDetail.GetDataRow(gvDetail.FocusedRowHandle)["GoodsID"]) == gvDetail.GetRowCellValue(i, "GoodsID").ToString().Trim())
                     {
                         // The reported row number is one-based. Only the first duplicate found is

@@ -1359,7 +1359,7 @@ namespace SalesModule
                     {
                         // Only rows whose GoodsID displays text are compared, so blank rows never
                         // count as duplicates.
-                        if (gvDetail.GetRowCellDisplayText(i, colD_GoodsID).ToString().Trim() != "" && ConvertEx.ToString(gvDetail.GetDataRow(gvDetail.FocusedRowHandle)["GoodsID"]) == gvDetail.GetRowCellValue(i, colD_GoodsID).ToString().Trim())
+                        if (gvDetail.GetRowCellDisplayText(i, colD_GoodsID).Trim() != "" && ConvertEx.ToString(gvDetail.GetDataRow(gvDetail.FocusedRowHandle)["GoodsID"]) == gvDetail.GetRowCellValue(i, colD_GoodsID).ToString().Trim())
                         {
                             Common.Msg.ShowInformation("当前行的商品[" + ConvertEx.ToString(gvDetail.GetDataRow(gvDetail.FocusedRowHandle)["GoodsID"]) + "]与第" + (i + 1).ToString() + "行重复，请注意！");
                             gvDetail.SetRowCellValue(gvDetail.FocusedRowHandle, e.Column, null);
@@ -1646,18 +1646,18 @@ namespace SalesModule
         protected override void DoBindingSummaryEditor(DataTable dataSource)
         {
             if (dataSource == null) return;
-            DataBinder.BindingTextEdit((DevExpress.XtraEditors.TextEdit)txtHappenDay, dataSource, tb_Business.HappenDay);
+            DataBinder.BindingTextEdit(txtHappenDay, dataSource, tb_Business.HappenDay);
             DataBinder.BindingTextEdit(txtQty, dataSource, tb_Business.Qty);
             DataBinder.BindingTextEdit(txtAmount, dataSource, tb_Business.Amount);
-            DataBinder.BindingTextEdit((DevExpress.XtraEditors.TextEdit)txtAppDate, dataSource, tb_Business.AppDate);
-            DataBinder.BindingTextEdit((DevExpress.XtraEditors.TextEdit)txtAppUser, dataSource, tb_Business.AppUser);
-            DataBinder.BindingTextEdit((DevExpress.XtraEditors.TextEdit)txtCreatedBy, dataSource, tb_Business.CreatedBy);
-            DataBinder.BindingTextEdit((DevExpress.XtraEditors.TextEdit)txtCreationDate, dataSource, tb_Business.CreationDate);
-            DataBinder.BindingTextEdit((DevExpress.XtraEditors.TextEdit)txtCustomer, dataSource, tb_Business.TraderID);
-            DataBinder.BindingTextEdit((DevExpress.XtraEditors.TextEdit)txtWarehouse, dataSource, tb_Business.WarehouseID);
+            DataBinder.BindingTextEdit(txtAppDate, dataSource, tb_Business.AppDate);
+            DataBinder.BindingTextEdit(txtAppUser, dataSource, tb_Business.AppUser);
+            DataBinder.BindingTextEdit(txtCreatedBy, dataSource, tb_Business.CreatedBy);
+            DataBinder.BindingTextEdit(txtCreationDate, dataSource, tb_Business.CreationDate);
+            DataBinder.BindingTextEdit(txtCustomer, dataSource, tb_Business.TraderID);
+            DataBinder.BindingTextEdit(txtWarehouse, dataSource, tb_Business.WarehouseID);
             DataBinder.BindingTextEdit(txtDONO, dataSource, tb_Business.OrderID);
-            DataBinder.BindingTextEdit((DevExpress.XtraEditors.TextEdit)txtRemark, dataSource, tb_Business.Remark);
-            DataBinder.BindingTextEdit((DevExpress.XtraEditors.TextEdit)txtSalesman, dataSource, tb_Business.PersonID);
+            DataBinder.BindingTextEdit(txtRemark, dataSource, tb_Business.Remark);
+            DataBinder.BindingTextEdit(txtSalesman, dataSource, tb_Business.PersonID);
         }
         #endregion
 
@@ -1926,7 +1926,7 @@ namespace SalesModule
                         e.Valid = false;
                     }
                 }
-                if (view.FocusedColumn.Name == "colD_Qty" && view.GetRowCellDisplayText(view.FocusedRowHandle, "GoodsID").ToString().Trim() != "" & ConvertEx.ToString(txtWarehouse.EditValue).Trim() != "" && ConvertEx.ToDecimal(e.Value) > 0)
+                if (view.FocusedColumn.Name == "colD_Qty" && view.GetRowCellDisplayText(view.FocusedRowHandle, "GoodsID").Trim() != "" & ConvertEx.ToString(txtWarehouse.EditValue).Trim() != "" && ConvertEx.ToDecimal(e.Value) > 0)
                 {
                     // A quantity edit is checked against stock for this goods code in the chosen
                     // warehouse.
@@ -2003,7 +2003,7 @@ namespace SalesModule
             addRow1["HappenDay"] = DateTime.Today;
             // Needs a salesman. ValidatingSummaryData has already rejected an empty one before
             // DoSave reaches the payment step.
-            addRow1["PersonID"] = ((object)txtSalesman.EditValue).ToString();
+            addRow1["PersonID"] = txtSalesman.EditValue.ToString();
             addRow1["CreatedBy"] = Common.Loginer.CurrentUser.UserID;
             addRow1["CreationDate"] = DateTime.Now;
             addRow1["LastUpdatedBy"] = Common.Loginer.CurrentUser.UserID;

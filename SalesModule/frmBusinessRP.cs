@@ -159,7 +159,7 @@ namespace SalesModule
 			}
 
 			// A looked-up service always starts at quantity 1.
-			decimal qty = Common.ConvertEx.ToDecimal(1);
+			decimal qty = 1;
 			this.gvDetail.SetRowCellValue(detailRowHandle, this.colD_Qty, qty);
 			this.gvDetail.UpdateCurrentRow();
 		}
@@ -242,7 +242,7 @@ namespace SalesModule
                 // is cleared. Only the first duplicate is reported.
                 for (int i = 0; i < this.gvDetail.RowCount; i++)
                 {
-                    if (i != this.gvDetail.FocusedRowHandle && this.gvDetail.GetRowCellDisplayText(i, "GoodsID").ToString().Trim() != "" &&
+                    if (i != this.gvDetail.FocusedRowHandle && this.gvDetail.GetRowCellDisplayText(i, "GoodsID").Trim() != "" &&
                         Common.ConvertEx.ToString(this.gvDetail.GetDataRow(this.gvDetail.FocusedRowHandle)["GoodsID"])
                         == this.gvDetail.GetRowCellValue(i, "GoodsID").ToString().Trim())
                     {

@@ -207,7 +207,7 @@ namespace SalesModule
             {
                 for (int i = 0; i < gvDetail.RowCount; i++)
                 {
-                    if (i != gvDetail.FocusedRowHandle && gvDetail.GetRowCellDisplayText(i, "GoodsID").ToString().Trim() != "")
+                    if (i != gvDetail.FocusedRowHandle && gvDetail.GetRowCellDisplayText(i, "GoodsID").Trim() != "")
                     {
                         if (ConvertEx.ToString(gvDetail.GetDataRow(gvDetail.FocusedRowHandle)["GoodsID"]) == gvDetail.GetRowCellValue(i, "GoodsID").ToString().Trim())
                         {

@@ -757,21 +757,21 @@ namespace SystemModule
 				System.Reflection.PropertyInfo aProperty = aPropertyInfoArray[k];
 				if(aProperty.Name == ControlName)
 				{
-					if(aProperty.PropertyType.Name.ToString()=="String")
+					if(aProperty.PropertyType.Name=="String")
 					{
 						aProperty.SetValue(Common.SystemOptions.CurrentOptions,ControlValue,null);
 						
 					}
-					else if(aProperty.PropertyType.Name.ToString()=="Boolean")
+					else if(aProperty.PropertyType.Name=="Boolean")
 					{
 						// A CheckEdit passes a real bool. Other callers may pass "Y"/"N" text,
 						// which is compared as a string.
 						aProperty.SetValue(Common.SystemOptions.CurrentOptions,ControlValue is bool ? (bool)ControlValue : ControlValue.ToString()=="Y",null);
 						
 					}
-					else if(aProperty.PropertyType.Name.ToString()=="Int"
-						|| aProperty.PropertyType.Name.ToString()=="Int32"
-						|| aProperty.PropertyType.Name.ToString()=="Int16")
+					else if(aProperty.PropertyType.Name=="Int"
+						|| aProperty.PropertyType.Name=="Int32"
+						|| aProperty.PropertyType.Name=="Int16")
 					{
 						aProperty.SetValue(Common.SystemOptions.CurrentOptions,ConvertEx.ToInt(ControlValue),null);
 					}
@@ -801,19 +801,19 @@ namespace SystemModule
 					System.Reflection.PropertyInfo aProperty = aPropertyInfoArray[k];
 					if(aProperty.Name == aRow["OptionID"].ToString())
 					{
-						if(aProperty.PropertyType.Name.ToString()=="String")
+						if(aProperty.PropertyType.Name=="String")
 						{
 							aProperty.SetValue(Common.SystemOptions.CurrentOptions,aRow["EditValue"].ToString(),null);			
 						}
-						else if(aProperty.PropertyType.Name.ToString()=="Boolean")
+						else if(aProperty.PropertyType.Name=="Boolean")
 						{
 							// For booleans, only "Y" becomes true. "N", "True" or empty all give
 							// false.
 							aProperty.SetValue(Common.SystemOptions.CurrentOptions,aRow["EditValue"].ToString()=="Y",null);				
 						}
-						else if(aProperty.PropertyType.Name.ToString()=="Int"
-							|| aProperty.PropertyType.Name.ToString()=="Int32"
-							|| aProperty.PropertyType.Name.ToString()=="Int16")
+						else if(aProperty.PropertyType.Name=="Int"
+							|| aProperty.PropertyType.Name=="Int32"
+							|| aProperty.PropertyType.Name=="Int16")
 						{
 							aProperty.SetValue(Common.SystemOptions.CurrentOptions,Common.ConvertEx.ToInt(aRow["EditValue"].ToString()),null);
 						}

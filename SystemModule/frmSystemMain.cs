@@ -48,14 +48,12 @@ namespace SystemModule
             // InitializeComponent. The tag carries the menu type, the module ID and an auth code.
             SystemManage.Tag = new MenuItemTag(MenuType.MenuStrip, (int)ModuleID.Sys, 0);
 
-            // Convert.ToInt16 throws OverflowException if an AuthCodeType value falls outside the
-            // short range.
-            menuItemUserAuth.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Sys, Convert.ToInt16(AuthCodeType.View));
-            menuItemSetup.Tag = new MenuItemTag(MenuType.Func, (int)ModuleID.Sys, Convert.ToInt16(AuthCodeType.View));
-            menuCustomMenuAuth.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Sys, Convert.ToInt16(AuthCodeType.View));
-            menuDataInit.Tag = new MenuItemTag(MenuType.Func, (int)ModuleID.Sys, Convert.ToInt16(AuthCodeType.Invalid));
-            menuItemOrderManage.Tag = new MenuItemTag(MenuType.KeyItem, (int)ModuleID.Sys, Convert.ToInt16(AuthCodeType.Invalid));
-            menuLog.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Sys, Convert.ToInt16(AuthCodeType.Manage));
+            menuItemUserAuth.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Sys, (int)AuthCodeType.View);
+            menuItemSetup.Tag = new MenuItemTag(MenuType.Func, (int)ModuleID.Sys, (int)AuthCodeType.View);
+            menuCustomMenuAuth.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Sys, (int)AuthCodeType.View);
+            menuDataInit.Tag = new MenuItemTag(MenuType.Func, (int)ModuleID.Sys, (int)AuthCodeType.Invalid);
+            menuItemOrderManage.Tag = new MenuItemTag(MenuType.KeyItem, (int)ModuleID.Sys, (int)AuthCodeType.Invalid);
+            menuLog.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Sys, (int)AuthCodeType.Manage);
         }
 
         #region io overrides
