@@ -239,8 +239,7 @@ namespace DataDictionary
             {
                 // With no table there is nothing to bind, so the editors keep their previous
                 // bindings.
-                bool result = (summary == null);
-                if (result) { return; }
+                if (summary == null) { return; }
 
                 DataBinder.BindingTextEdit(txtGoodsID, summary, tb_Goods.GoodsID);
                 DataBinder.BindingTextEdit(txtGoodsName, summary, tb_Goods.GoodsName);

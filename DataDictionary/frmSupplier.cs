@@ -309,8 +309,7 @@ namespace DataDictionary
         {
             // The grid is exported with the form's title. The resulting file path is passed to
             // OpenSelect.
-            string file = ExcelHelp.ExportGridViewToExcel(gvSummary, this.Text);
-            base.OpenSelect(file);
+            base.OpenSelect(ExcelHelp.ExportGridViewToExcel(gvSummary, this.Text));
         }
         #region --多语言处理--
 

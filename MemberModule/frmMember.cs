@@ -612,8 +612,7 @@ namespace MemberModule
 
             // The grid is exported as currently shown, with the form caption used as the file
             // title. The resulting file is then opened or selected.
-            string fileNames = ExcelHelp.ExportGridViewToExcel(this.gvSummary, this.Text);
-            this.OpenSelect(fileNames);
+            this.OpenSelect(ExcelHelp.ExportGridViewToExcel(this.gvSummary, this.Text));
         }
         #endregion
 

@@ -570,8 +570,7 @@ namespace SalesModule
             if (gvDetail.RowCount == 0) buttonIndex = 0;
             DataRow row = _BLL.CurrentBusiness.Tables[tb_BusinessDetail.__TableName].NewRow();
             // The sort id is generated from the rows already present, before the new row is added.
-            string sortID = new GenerateSortID().Generate(this.gvDetail, this.colD_Queue);
-            row[tb_BusinessDetail.Queue] = sortID;
+            row[tb_BusinessDetail.Queue] = new GenerateSortID().Generate(this.gvDetail, this.colD_Queue);
             if (buttonIndex == 0)
             {
                 _BLL.CurrentBusiness.Tables[tb_BusinessDetail.__TableName].Rows.Add(row);
@@ -647,9 +646,8 @@ namespace SalesModule
             // passed back.
             gcDetail.DataSource = null;
             this.gcDetail.DataSource = dataSource.Tables[tb_BusinessDetail.__TableName];
-            DataTable dataAttach = dataSource.Tables[tb_AttachFile.__TableName];
             // Attachments come from the same DataSet as the detail lines.
-            ucAttachment1.StorateStrategy.AttachmentStorage = dataAttach;
+            ucAttachment1.StorateStrategy.AttachmentStorage = dataSource.Tables[tb_AttachFile.__TableName];
             ucAttachment1.DoBindDataSource();
         }
         /// <summary>
@@ -812,8 +810,7 @@ namespace SalesModule
         }
         public override int LocateFocusedRowHandleByDisplay(string docNo)
         {
-            int i = this.gvSummary.LocateByDisplayText(0, this.colDONO, docNo);
-            return i;
+            return this.gvSummary.LocateByDisplayText(0, this.colDONO, docNo);
         }
 
         private void button1_Click(object sender, EventArgs e)

@@ -476,8 +476,7 @@ namespace SalesModule
             DataRow newDataRow = _BLL.CurrentBusiness.Tables[tb_BusinessDetail.__TableName].NewRow();
 
             // The sort value is generated from the Queue values already in the grid.
-            string prev_Queue = new GenerateSortID().Generate(gvDetail, colD_Queue);
-            newDataRow[tb_BusinessDetail.Queue] = prev_Queue;
+            newDataRow[tb_BusinessDetail.Queue] = new GenerateSortID().Generate(gvDetail, colD_Queue);
 
             if (buttonIndex == 0)
             {
@@ -560,8 +559,7 @@ namespace SalesModule
             gcDetail.DataSource = null;
             gcDetail.DataSource = dataSource.Tables[tb_BusinessDetail.__TableName];
 
-            DataTable dt = dataSource.Tables[tb_AttachFile.__TableName];
-            ucAttachment1.StorateStrategy.AttachmentStorage = dt;
+            ucAttachment1.StorateStrategy.AttachmentStorage = dataSource.Tables[tb_AttachFile.__TableName];
             ucAttachment1.DoBindDataSource();
         }
         #endregion
@@ -695,8 +693,7 @@ namespace SalesModule
         public override int LocateFocusedRowHandleByDisplay(string docNo)
         {
             // Matches the displayed order number, searching from the first row.
-            int handle = gvSummary.LocateByDisplayText(0, colSONO, docNo);
-            return handle;
+            return gvSummary.LocateByDisplayText(0, colSONO, docNo);
         }
     }
 }

@@ -1671,8 +1671,7 @@ namespace SalesModule
             {
                 DataRow row = _BLL.CurrentBusiness.Tables[tb_BusinessDetail.__TableName].NewRow();
                 // The queue number is generated from the values already in the Queue column.
-                string queue = new GenerateSortID().Generate(gvDetail, colD_Queue);
-                row[tb_BusinessDetail.Queue] = queue;
+                row[tb_BusinessDetail.Queue] = new GenerateSortID().Generate(gvDetail, colD_Queue);
 
                 if (buttonIndex == 0)
                 {

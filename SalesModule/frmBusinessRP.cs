@@ -523,8 +523,7 @@ namespace SalesModule
 
 			DataRow row = _BLL.CurrentBusiness.Tables[tb_BusinessDetail.__TableName].NewRow();
 			//获当前行之后中序号的索引值
-			string sortID = new Library.GenerateSortID().Generate(this.gvDetail, this.colD_Queue);
-			row[tb_BusinessDetail.Queue] = sortID;
+			row[tb_BusinessDetail.Queue] = new Library.GenerateSortID().Generate(this.gvDetail, this.colD_Queue);
 
 			if (buttonIndex == 0)
 			{
@@ -625,8 +624,7 @@ namespace SalesModule
 			this.gcDetail.DataSource = null;
 			this.gcDetail.DataSource = dataSource.Tables[tb_BusinessDetail.__TableName];
 			//绑定附件
-			DataTable dtAttachFiles = dataSource.Tables[tb_AttachFile.__TableName];
-			this.ucAttachment1.StorateStrategy.AttachmentStorage = dtAttachFiles;
+			this.ucAttachment1.StorateStrategy.AttachmentStorage = dataSource.Tables[tb_AttachFile.__TableName];
 			this.ucAttachment1.DoBindDataSource();
 		}
 		#endregion
@@ -829,8 +827,7 @@ namespace SalesModule
 		public override int LocateFocusedRowHandleByDisplay(string docNo)
 		{
 			// This searches the document-number column by its displayed text, starting at row 0.
-			int focusedIndex = this.gvSummary.LocateByDisplayText(0, colRPNO, docNo);
-			return focusedIndex;
+			return this.gvSummary.LocateByDisplayText(0, colRPNO, docNo);
 		}
 		#endregion
 

@@ -454,8 +454,7 @@ namespace SalesModule
             DataRow row = _BLL.CurrentBusiness.Tables[tb_BusinessDetail.__TableName].NewRow();
             // The sort number is generated from the rows currently in the grid, before the new row
             // is added.
-            string queue = new GenerateSortID().Generate(this.gvDetail, colD_Queue);
-            row[tb_BusinessDetail.Queue] = queue;
+            row[tb_BusinessDetail.Queue] = new GenerateSortID().Generate(this.gvDetail, colD_Queue);
 
             //产生新行
             if (buttonIndex == 0)
@@ -525,8 +524,7 @@ namespace SalesModule
             gcDetail.DataSource = null;
             gcDetail.DataSource = dataSource.Tables[tb_BusinessDetail.__TableName];
 
-            DataTable files = dataSource.Tables[tb_AttachFile.__TableName];
-            ucAttachment1.StorateStrategy.AttachmentStorage = files;
+            ucAttachment1.StorateStrategy.AttachmentStorage = dataSource.Tables[tb_AttachFile.__TableName];
             ucAttachment1.DoBindDataSource();
         }
 
@@ -644,8 +642,7 @@ namespace SalesModule
         {
             // Matches the order number against the displayed text of colSONO, searching from row
             // 0.
-            int focusedRowHandle = this.gvSummary.LocateByDisplayText(0, this.colSONO, docNo);
-            return focusedRowHandle;
+            return this.gvSummary.LocateByDisplayText(0, this.colSONO, docNo);
         }
 
         #region Windows Form Designer generated code

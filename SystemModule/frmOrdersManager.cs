@@ -325,8 +325,7 @@ namespace SystemModule
             if (!HasAuthority("menuPayMoney")) stbSql.Append(" and OrderID not like 'AP%'");
             if (!HasAuthority("menuGetMoney")) stbSql.Append(" and OrderID not like 'AR%'");
 
-            string strSql = stbSql.ToString();
-            SqlCommandBase sqlComBase = SqlBuilder.BuildSqlCommandBase(strSql);
+            SqlCommandBase sqlComBase = SqlBuilder.BuildSqlCommandBase(stbSql.ToString());
 
             // The rows are loaded under the table name vw_ordersmanager and then bound to the
             // summary grid.
