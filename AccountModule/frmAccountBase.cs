@@ -272,17 +272,17 @@ namespace AccountModule
         /// <summary>Print, preview and design pass modes 0, 1 and 2 on the same report.</summary>
         public override void DoPrint(IButtonInfo button)
         {
-            frmPreviewBusiness.Execute(GetSummaryFieldValue(_BLL.KeyFieldName), "rptAccount.frx", 0, this);
+            frmPreviewBusiness.Execute(GetSummaryFieldValue(_BLL.KeyFieldName), "rptAccount.frx", PrintPreview.Print, this);
         }
 
         public override void DoPreview(IButtonInfo button)
         {
-            frmPreviewBusiness.Execute(GetSummaryFieldValue(_BLL.KeyFieldName), "rptAccount.frx", 1, this);
+            frmPreviewBusiness.Execute(GetSummaryFieldValue(_BLL.KeyFieldName), "rptAccount.frx", PrintPreview.Preview, this);
         }
 
         public override void DoPrintDesign(IButtonInfo button)
         {
-            frmPreviewBusiness.Execute(GetSummaryFieldValue(_BLL.KeyFieldName), "rptAccount.frx", 2, this);
+            frmPreviewBusiness.Execute(GetSummaryFieldValue(_BLL.KeyFieldName), "rptAccount.frx", PrintPreview.Design, this);
         }
 
         /// <summary>查看修改记录</summary>

@@ -80,7 +80,7 @@ namespace DataDictionary
         public override void DoAdd(IButtonInfo sender)
         {
             base.DoAdd(sender);
-            SetEditorBindingValue(this.txtTraderGrade, 4096);
+            SetEditorBindingValue(this.txtTraderGrade, (int)TraderGradeOptions.零售商);
             // Seeds the opening balance date with the editor's MinValue, which is 2000-01-01 in
             // the designer.
             SetEditorBindingValue(this.txtHistory_BalanceDate, this.txtHistory_BalanceDate.Properties.MinValue);

@@ -37,16 +37,16 @@ namespace DataDictionary
         {
             // Replaces the "menuMainDataDict" string tag set in the designer. All nine menu items
             // below get identical tag values.
-            DataDictionary.Tag = new MenuItemTag(MenuType.Module, 1, 0);
-            menuSales.Tag = new MenuItemTag(MenuType.MenuItem, 1, 1031);
-            menuItemSupplier.Tag = new MenuItemTag(MenuType.MenuItem, 1, 1031);
-            menuGoods.Tag = new MenuItemTag(MenuType.MenuItem, 1, 1031);
-            menuCategory.Tag = new MenuItemTag(MenuType.MenuItem, 1, 1031);
-            menuWarehouse.Tag = new MenuItemTag(MenuType.MenuItem, 1, 1031);
-            menuItemCustomer.Tag = new MenuItemTag(MenuType.MenuItem, 1, 1031);
-            menuService.Tag = new MenuItemTag(MenuType.MenuItem, 1, 1031);
-            menuPayType.Tag = new MenuItemTag(MenuType.MenuItem, 1, 1031);
-            menuMyAccount.Tag = new MenuItemTag(MenuType.MenuItem, 1, 1031);
+            DataDictionary.Tag = new MenuItemTag(MenuType.Module, (int)ModuleID.Basic, 0);
+            menuSales.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Basic, 1031);
+            menuItemSupplier.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Basic, 1031);
+            menuGoods.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Basic, 1031);
+            menuCategory.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Basic, 1031);
+            menuWarehouse.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Basic, 1031);
+            menuItemCustomer.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Basic, 1031);
+            menuService.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Basic, 1031);
+            menuPayType.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Basic, 1031);
+            menuMyAccount.Tag = new MenuItemTag(MenuType.MenuItem, (int)ModuleID.Basic, 1031);
         }
 
         public override void SetSecurity(object securityInfo)

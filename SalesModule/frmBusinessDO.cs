@@ -95,7 +95,7 @@ namespace SalesModule
         {
             string docNo = base.GetSummaryFieldValue(tb_Business.__KeyName);
             // Mode 1 is the same value DoPreview passes.
-            frmPreviewBusiness.Execute(docNo, "rptBusinessPS.frx", 1, this);
+            frmPreviewBusiness.Execute(docNo, "rptBusinessPS.frx", PrintPreview.Preview, this);
         }
         //条码打印
         private void OnStockCode_Validating(object sender, System.ComponentModel.CancelEventArgs e)
@@ -142,11 +142,11 @@ namespace SalesModule
                 // Price follows the customer grade: 4096 or 2048 take TagPrice, 8192
                 // WholeSalePrice, 16384 AgentPrice. Any other grade leaves Price as it was. A
                 // customer not found in the cache gets TagPrice.
-                if (ConvertEx.ToInt(dr[0][tb_Trader.TraderGrade]) == 4096 || ConvertEx.ToInt(dr[0][tb_Trader.TraderGrade]) == 2048)
+                if (ConvertEx.ToInt(dr[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.零售商 || ConvertEx.ToInt(dr[0][tb_Trader.TraderGrade]) == 2048)
                     gvDetail.SetRowCellValue(FocusedRowHandle, colD_Price, Common.ConvertEx.ToDecimal(resultRow[tb_Goods.TagPrice]));
-                else if (ConvertEx.ToInt(dr[0][tb_Trader.TraderGrade]) == 8192)
+                else if (ConvertEx.ToInt(dr[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.代理商)
                     gvDetail.SetRowCellValue(FocusedRowHandle, colD_Price, Common.ConvertEx.ToDecimal(resultRow[tb_Goods.WholeSalePrice]));
-                else if (ConvertEx.ToInt(dr[0][tb_Trader.TraderGrade]) == 16384)
+                else if (ConvertEx.ToInt(dr[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.经销商)
                     gvDetail.SetRowCellValue(FocusedRowHandle, colD_Price, Common.ConvertEx.ToDecimal(resultRow[tb_Goods.AgentPrice]));
             }
             else
@@ -468,11 +468,11 @@ namespace SalesModule
                         DataRow[] dr = DataDictCache.Cache.Trader.Select(" TraderID='" + ConvertEx.ToString(txtCustomer.EditValue).Replace("'", "''") + "'");
                         if (dr.Length > 0)
                         {
-                            if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == 4096 || ConvertEx.ToInt(dr[0]["TraderGrade"]) == 2048)
+                            if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == (int)TraderGradeOptions.零售商 || ConvertEx.ToInt(dr[0]["TraderGrade"]) == 2048)
                                 gvDetail.SetRowCellValue(rowIndex, colD_Price, Common.ConvertEx.ToDecimal(row[tb_Goods.TagPrice]));
-                            else if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == 8192)
+                            else if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == (int)TraderGradeOptions.代理商)
                                 gvDetail.SetRowCellValue(rowIndex, colD_Price, Common.ConvertEx.ToDecimal(row[tb_Goods.WholeSalePrice]));
-                            else if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == 16384)
+                            else if (ConvertEx.ToInt(dr[0]["TraderGrade"]) == (int)TraderGradeOptions.经销商)
                                 gvDetail.SetRowCellValue(rowIndex, colD_Price, Common.ConvertEx.ToDecimal(row[tb_Goods.AgentPrice]));
                         }
                         else
@@ -657,17 +657,17 @@ namespace SalesModule
         {
             // Print, preview and design pass modes 0, 1 and 2 on the same report.
             string docNo = base.GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(docNo, "rptBusinessDO.frx", 0, this);
+            frmPreviewBusiness.Execute(docNo, "rptBusinessDO.frx", PrintPreview.Print, this);
         }
         public override void DoPreview(IButtonInfo button)
         {
             string docNo = base.GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(docNo, "rptBusinessDO.frx", 1, this);
+            frmPreviewBusiness.Execute(docNo, "rptBusinessDO.frx", PrintPreview.Preview, this);
         }
         public override void DoPrintDesign(IButtonInfo button)
         {
             string docNo = base.GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(docNo, "rptBusinessDO.frx", 2, this);
+            frmPreviewBusiness.Execute(docNo, "rptBusinessDO.frx", PrintPreview.Design, this);
         }
         public override void DoExport(IButtonInfo button)
         {

@@ -114,11 +114,11 @@ namespace SalesModule
                 // wholesale price and 16384 the agent price. Any other grade sets no price, so the
                 // line keeps whatever price it had. A customer missing from the cache gets the tag
                 // price.
-                if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 4096 || ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 2048)
+                if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.零售商 || ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 2048)
                     gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(resultRow[tb_Goods.TagPrice]));
-                else if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 8192)
+                else if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.代理商)
                     gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(resultRow[tb_Goods.WholeSalePrice]));
-                else if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 16384)
+                else if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.经销商)
                     gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(resultRow[tb_Goods.AgentPrice]));
             }
             else
@@ -296,11 +296,11 @@ namespace SalesModule
                         DataRow[] rows = DataDictCache.Cache.Trader.Select(" TraderID='" + ConvertEx.ToString(txtCustomer.EditValue).Replace("'", "''") + "'");
                         if (rows.Length > 0)
                         {
-                            if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 4096 || ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 2048)
+                            if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.零售商 || ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 2048)
                                 gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(row[tb_Goods.TagPrice]));
-                            else if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 8192)
+                            else if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.代理商)
                                 gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(row[tb_Goods.WholeSalePrice]));
-                            else if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == 16384)
+                            else if (ConvertEx.ToInt(rows[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.经销商)
                                 gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(row[tb_Goods.AgentPrice]));
                         }
                         else
@@ -573,7 +573,7 @@ namespace SalesModule
             string docno = GetSummaryFieldValue(_BLL.KeyFieldName);
             // The mode argument is 0 here to print, 1 in DoPreview to preview and 2 in
             // DoPrintDesign to design.
-            frmPreviewBusiness.Execute(docno, "rptBusinessDR.frx", 0, this);
+            frmPreviewBusiness.Execute(docno, "rptBusinessDR.frx", PrintPreview.Print, this);
         }
 
         /// <summary>
@@ -582,13 +582,13 @@ namespace SalesModule
         public override void DoPreview(IButtonInfo button)
         {
             string docno = GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(docno, "rptBusinessDR.frx", 1, this);
+            frmPreviewBusiness.Execute(docno, "rptBusinessDR.frx", PrintPreview.Preview, this);
         }
 
         public override void DoPrintDesign(IButtonInfo button)
         {
             string docno = GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(docno, "rptBusinessDR.frx", 2, this);
+            frmPreviewBusiness.Execute(docno, "rptBusinessDR.frx", PrintPreview.Design, this);
         }
         #endregion
 

@@ -638,7 +638,7 @@ namespace SalesModule
 		    string DocNo = base.GetSummaryFieldValue(_BLL.KeyFieldName);
 		    // The third argument picks the mode: 0 prints, 1 previews, 2 opens the report
 		    // designer.
-		    Library.frmPreviewBusiness.Execute(DocNo, "rptBusinessRP.frx", 0, this);
+		    Library.frmPreviewBusiness.Execute(DocNo, "rptBusinessRP.frx", PrintPreview.Print, this);
 		}
 		/// <summary>
 		/// 预览
@@ -646,7 +646,7 @@ namespace SalesModule
 		public override void DoPreview(IButtonInfo button)
 		{
 		    string DocNo = base.GetSummaryFieldValue(_BLL.KeyFieldName);
-		    Library.frmPreviewBusiness.Execute(DocNo, "rptBusinessRP.frx", 1, this);
+		    Library.frmPreviewBusiness.Execute(DocNo, "rptBusinessRP.frx", PrintPreview.Preview, this);
 		}
 		/// <summary>
 		/// 打印设计
@@ -654,7 +654,7 @@ namespace SalesModule
 		public override void DoPrintDesign(IButtonInfo button)
 		{
 		    string DocNo = base.GetSummaryFieldValue(_BLL.KeyFieldName);
-		    Library.frmPreviewBusiness.Execute(DocNo, "rptBusinessRP.frx", 2, this);
+		    Library.frmPreviewBusiness.Execute(DocNo, "rptBusinessRP.frx", PrintPreview.Design, this);
 		}
 		#endregion
 

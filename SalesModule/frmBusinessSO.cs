@@ -123,11 +123,11 @@ namespace SalesModule
                 // Grades 0x1000 and 0x0800 take TagPrice, 0x2000 takes WholeSalePrice, and 0x4000
                 // takes AgentPrice. Any other grade leaves Price as it was. An unknown customer
                 // gets TagPrice.
-                if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x1000 || ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x0800)
+                if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.零售商 || ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x0800)
                     gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(resultRow[tb_Goods.TagPrice]));
-                else if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x2000)
+                else if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.代理商)
                     gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(resultRow[tb_Goods.WholeSalePrice]));
-                else if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x4000)
+                else if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.经销商)
                     gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(resultRow[tb_Goods.AgentPrice]));
             }
             else
@@ -336,11 +336,11 @@ namespace SalesModule
                     DataRow[] curTrader = DataDictCache.Cache.Trader.Select(" TraderID='" + ConvertEx.ToString(txtCustomer.EditValue).Replace("'", "''") + "'");
                     if (curTrader.Length > 0)
                     {
-                        if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x1000 || ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x0800)
+                        if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.零售商 || ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x0800)
                             gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(resultRow[tb_Goods.TagPrice]));
-                        else if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x2000)
+                        else if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.代理商)
                             gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(resultRow[tb_Goods.WholeSalePrice]));
-                        else if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == 0x4000)
+                        else if (ConvertEx.ToInt(curTrader[0][tb_Trader.TraderGrade]) == (int)TraderGradeOptions.经销商)
                             gvDetail.SetRowCellValue(handle, colD_Price, ConvertEx.ToDecimal(resultRow[tb_Goods.AgentPrice]));
 
                     }
@@ -533,19 +533,19 @@ namespace SalesModule
             string docNO = GetSummaryFieldValue(_BLL.KeyFieldName);
             // Print, preview and design all use the same report file and differ only in the mode
             // argument (0, 1, 2).
-            frmPreviewBusiness.Execute(docNO, "rptBusinessSO.frx", 0, this);
+            frmPreviewBusiness.Execute(docNO, "rptBusinessSO.frx", PrintPreview.Print, this);
         }
 
         public override void DoPreview(IButtonInfo button)
         {
             string docNO = GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(docNO, "rptBusinessSO.frx", 1, this);
+            frmPreviewBusiness.Execute(docNO, "rptBusinessSO.frx", PrintPreview.Preview, this);
         }
 
         public override void DoPrintDesign(IButtonInfo button)
         {
             string docNO = GetSummaryFieldValue(_BLL.KeyFieldName);
-            frmPreviewBusiness.Execute(docNO, "rptBusinessSO.frx", 2, this);
+            frmPreviewBusiness.Execute(docNO, "rptBusinessSO.frx", PrintPreview.Design, this);
         }
 
         public override void DoExport(IButtonInfo button)
