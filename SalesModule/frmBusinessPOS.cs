@@ -1576,7 +1576,7 @@ namespace SalesModule
                     {
                         case "System.String":
                             // Values are taken from display text. The GoodsID lookup displays
-                            // GoodsID itself (bound at 1240), so the stored code survives the
+                            // GoodsID itself (bound in InitializeForm), so the stored code survives the
                             // round trip.
                             newRow[dc] = ConvertEx.ToString(gvDetail.GetRowCellDisplayText(i, dc.ColumnName));
                             break;
@@ -2073,7 +2073,7 @@ namespace SalesModule
             //查找会员|
             DataTable trader = DataDictCache.Cache.Trader;
             // Member scans accept a narrower set of trader grades than the customer lookup bound
-            // at 1243.
+            // in InitializeForm.
             System.Data.DataRow[] rows = trader.Select(" (TraderID='" + barcode + "' or Tel='" + barcode + "') and  TraderGrade in (1,2,4,8) ");
             if (rows.Length > 0)
             {
