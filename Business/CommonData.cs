@@ -54,9 +54,9 @@ namespace Business
             return dalCommonService.SearchStock(WarehouseID, TraderID, UserID);
         }
 
-        public static DataTable SearchOutstanding(string invoiceNo, string customer, DateTime dateFrom, DateTime dateTo, string outstandingType)
+        public static DataTable SearchOutstanding(string outstandingType, string customer, DateTime dateFrom, DateTime dateTo, string invoiceNo)
         {
-            return dalCommonService.SearchOutstanding(invoiceNo, customer, dateFrom, dateTo, outstandingType);
+            return dalCommonService.SearchOutstanding(outstandingType, customer, dateFrom, dateTo, invoiceNo);
         }
 
         public static DataTable QueryBusinessDetail(string invoiceNo, string customer, DateTime dateFrom, DateTime dateTo, string outstandingType)
@@ -69,9 +69,9 @@ namespace Business
             return dalCommonService.QueryBusinessSubByTrader(invoiceNo, customer, dateFrom, dateTo, outstandingType);
         }
 
-        public static DataTable GetBalalceByDays(DateTime DateFrom, DateTime DateTo, string goodsid, string warehouses)
+        public static DataTable GetBalanceByDays(DateTime DateFrom, DateTime DateTo, string goodsid, string warehouses)
         {
-            return dalCommonService.GetBalalceByDays(DateFrom, DateTo, goodsid, warehouses);
+            return dalCommonService.GetBalanceByDays(DateFrom, DateTo, goodsid, warehouses);
         }
 
         public static DataTable GetStatementByMyAccount(DateTime dateFrom, DateTime dateTo, string account)

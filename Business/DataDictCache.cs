@@ -100,7 +100,7 @@ namespace Business
                 // to refresh in place.
                 if (dtCache != null)
                 {
-                    DataTable dt = (new bllGoods()).GetCustomerByAttributeCodes("Goods", false);
+                    DataTable dt = (new bllGoods()).GetGoodsByAttributeCodes("Goods", false);
                     // The existing DataTable object is refilled instead of being replaced.
                     // Controls and callers that already hold a reference to it then see the new
                     // rows.
@@ -118,7 +118,7 @@ namespace Business
                 dtCache = DataDictCache.Cache.GetCacheTableData("Service");
                 if (dtCache != null)
                 {
-                    DataTable dt = (new bllGoods()).GetCustomerByAttributeCodes("Service", false);
+                    DataTable dt = (new bllGoods()).GetGoodsByAttributeCodes("Service", false);
                     dtCache.Rows.Clear();
                     foreach (System.Data.DataRow dr in dt.Rows)
                     {

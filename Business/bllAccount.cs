@@ -61,22 +61,22 @@ namespace Business
         {
             // Expects _CurrentBusiness to already hold the account table; the row is appended, not
             // replacing existing rows.
-            DataTable A = _CurrentBusiness.Tables[tb_Account.__TableName];
-            DataRow A_Row = A.Rows.Add();
-            A_Row[tb_Account.HappenDay] = DateTime.Today;
+            DataTable accountTable = _CurrentBusiness.Tables[tb_Account.__TableName];
+            DataRow row = accountTable.Rows.Add();
+            row[tb_Account.HappenDay] = DateTime.Today;
             // Placeholder text; the real number is assigned on save.
-            A_Row[tb_Account.OrderID] = "*自动生成*";
+            row[tb_Account.OrderID] = "*自动生成*";
             // Only the member recharge form carries a connected number that also needs generating.
             if (_CurrentFormName == "frmMemberRecharge")
-                A_Row[tb_Account.ConnectedID] = "*自动生成*";
-            A_Row[tb_Account.CreatedBy] = Loginer.CurrentUser.UserID;
-            A_Row[tb_Account.CreationDate] = DateTime.Now;
-            A_Row[tb_Account.LastUpdatedBy] = Loginer.CurrentUser.UserID;
-            A_Row[tb_Account.LastUpdateDate] = DateTime.Now;
-            A_Row[tb_Account.PersonID] = Loginer.CurrentUser.PersonID;
-            A_Row[tb_Account.AppFlag] = "N";
+                row[tb_Account.ConnectedID] = "*自动生成*";
+            row[tb_Account.CreatedBy] = Loginer.CurrentUser.UserID;
+            row[tb_Account.CreationDate] = DateTime.Now;
+            row[tb_Account.LastUpdatedBy] = Loginer.CurrentUser.UserID;
+            row[tb_Account.LastUpdateDate] = DateTime.Now;
+            row[tb_Account.PersonID] = Loginer.CurrentUser.PersonID;
+            row[tb_Account.AppFlag] = "N";
             // Records whether this voucher adds or deducts money, fixed by the constructor.
-            A_Row[tb_Account.IsAddMoney] = _IsAddMoney;
+            row[tb_Account.IsAddMoney] = _IsAddMoney;
         }
            
 

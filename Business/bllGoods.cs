@@ -66,8 +66,8 @@ namespace Business
             }
         }
 
-        public DataTable GetCustomerByAttributeCodes(string attributeCodes, bool nameWithCode) {
-            return (_DAL as dalGoods).GetCustomerByAttributeCodes(attributeCodes, nameWithCode);
+        public DataTable GetGoodsByAttributeCodes(string attributeCodes, bool nameWithCode) {
+            return (_DAL as dalGoods).GetGoodsByAttributeCodes(attributeCodes, nameWithCode);
         }
 
         public DataTable GetProductCategory() {

@@ -47,14 +47,14 @@ namespace Business
         public override void UpdateCacheByImport(DataRow newlyRow)
         {
             // The cache table may be absent, in which case the imported row is not written back.
-            DataTable Cache = DataDictCache.Cache.GetCacheTableData(_SummaryTableName);
-            if (Cache != null)
+            DataTable cacheTable = DataDictCache.Cache.GetCacheTableData(_SummaryTableName);
+            if (cacheTable != null)
             {
-                DataRow newRow = Cache.NewRow();
+                DataRow newRow = cacheTable.NewRow();
                 // Values are copied into a fresh row of the cache schema, since a row from another
                 // table cannot be added directly.
                 DataConverter.ReplaceDataRowChanges(newlyRow, newRow);
-                Cache.Rows.Add(newRow);
+                cacheTable.Rows.Add(newRow);
             }   
         }       
 #endregion

@@ -45,50 +45,50 @@ namespace Server.DataAccess
         /// sequence. An unknown name gives "", which makes the search pattern "%" and matches every
         /// row.
         /// </summary>
-        protected override string GetOrderIDPrefixByCurrentFormName(string _CurrentFormName)
+        protected override string GetOrderIDPrefixByCurrentFormName(string currentFormName)
         {
-            if (_CurrentFormName == "frmAccountPay")
+            if (currentFormName == "frmAccountPay")
             {
                 return "AP";
             }
-            if (_CurrentFormName == "frmAccountReceive")
+            if (currentFormName == "frmAccountReceive")
             {
                 return "AR";
             }
-            if (_CurrentFormName == "frmAccountDepositsPay")
+            if (currentFormName == "frmAccountDepositsPay")
             {
                 return "DP";
             }
-            if (_CurrentFormName == "frmAccountDepositsGet")
+            if (currentFormName == "frmAccountDepositsGet")
             {
                 return "DG";
             }
-            if (_CurrentFormName == "frmAccountSalary")
+            if (currentFormName == "frmAccountSalary")
             {
                 return "GZ";
             }
-            if (_CurrentFormName == "frmAccountOtherPay")
+            if (currentFormName == "frmAccountOtherPay")
             {
                 return "OP";
             }
-            if (_CurrentFormName == "frmAccountOtherReceive")
+            if (currentFormName == "frmAccountOtherReceive")
             {
                 return "OR";
             }
-            if (_CurrentFormName == "frmMemberRecharge")
+            if (currentFormName == "frmMemberRecharge")
             {
                 return "AR"; //会员会费充值也验收“应收账款”表
             }
             // This key is the bare prefix, not a form name, so callers pass "MR" itself.
-            if (_CurrentFormName == "MR")
+            if (currentFormName == "MR")
             {
                 return "MR"; //会员会费充值也验收“会员款项”表
             }
-            if (_CurrentFormName == "frmAccountAR")
+            if (currentFormName == "frmAccountAR")
             {
                 return "AR"; //应收账款表
             }
-            if (_CurrentFormName == "frmAccountAP")
+            if (currentFormName == "frmAccountAP")
             {
                 return "AP"; //应付账款表
             }
@@ -99,16 +99,16 @@ namespace Server.DataAccess
         /// <summary>
         /// 查询单据数据
         /// </summary>
-        /// <param name="_CurrentFormName"></param>
+        /// <param name="currentFormName"></param>
         /// <param name="docNo"></param>
         /// <param name="docTraderID"></param>
         /// <param name="docDateFrom"></param>
         /// <param name="docDateTo"></param>
         /// <returns></returns>
-        public DataTable GetSummaryByParam(string _CurrentFormName, string docNo, string docTraderID, DateTime docDateFrom,
+        public DataTable GetSummaryByParam(string currentFormName, string docNo, string docTraderID, DateTime docDateFrom,
                                            DateTime docDateTo)
         {
-            string orderIDPrefix = GetOrderIDPrefixByCurrentFormName(_CurrentFormName);
+            string orderIDPrefix = GetOrderIDPrefixByCurrentFormName(currentFormName);
 
             StringBuilder sbWhere = new StringBuilder();
 
@@ -136,7 +136,7 @@ namespace Server.DataAccess
                                Common.ConvertEx.ToCharYYYYMMDD(docDateTo) + "'");
             }
 			// 会员会费条件查询
-			if (_CurrentFormName == "frmMemberRecharge")
+			if (currentFormName == "frmMemberRecharge")
                 sbWhere.Append(" and " + tb_Account.ConnectedID + " like 'MR%'"); 
 
             // Header is the first two characters of ConnectedID, e.g. "MR" for "MR0001", for the
@@ -208,9 +208,9 @@ namespace Server.DataAccess
         /// The number comes from the prefix for this form, so forms sharing a prefix share the
         /// sequence; it runs inside the caller's transaction.
         /// </summary>
-        protected override string GetNumber(SqlTransaction tran, string _CurrentFormName)
+        protected override string GetNumber(SqlTransaction tran, string currentFormName)
         {
-            string docNo = Core.DAL_Base.DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(_CurrentFormName));
+            string docNo = Core.DAL_Base.DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(currentFormName));
             return docNo;
         }
 

@@ -43,69 +43,69 @@ namespace Server.DataAccess
         /// all give "DO" and so share one number sequence. An unknown name gives "", which matches
         /// all documents.
         /// </summary>
-        protected override string GetOrderIDPrefixByCurrentFormName(string _CurrentFormName)
+        protected override string GetOrderIDPrefixByCurrentFormName(string currentFormName)
         {
-            if (_CurrentFormName == "frmBusinessSO" || _CurrentFormName == "frmSO")
+            if (currentFormName == "frmBusinessSO" || currentFormName == "frmSO")
             {
                 return "SO";
             }
-            if (_CurrentFormName == "frmBusinessSR")
+            if (currentFormName == "frmBusinessSR")
             {
                 return "SR";
             }
-            if (_CurrentFormName == "frmBusinessPO")
+            if (currentFormName == "frmBusinessPO")
             {
                 return "PO";
             }
-            if (_CurrentFormName == "frmBusinessPR")
+            if (currentFormName == "frmBusinessPR")
             {
                 return "PR";
             }
-            if (_CurrentFormName == "frmBusinessEI")
+            if (currentFormName == "frmBusinessEI")
             {
                 return "EI";
             }
-            if (_CurrentFormName == "frmBusinessER")
+            if (currentFormName == "frmBusinessER")
             {
                 return "ER";
             }
-            if (_CurrentFormName == "frmBusinessAI")
+            if (currentFormName == "frmBusinessAI")
             {
                 return "AI";
             }
-            if (_CurrentFormName == "frmBusinessAO")
+            if (currentFormName == "frmBusinessAO")
             {
                 return "AO";
             }
-            if (_CurrentFormName == "frmBusinessDO" || _CurrentFormName == "frmBusinessPOS" || _CurrentFormName == "frmBusinessCM")
+            if (currentFormName == "frmBusinessDO" || currentFormName == "frmBusinessPOS" || currentFormName == "frmBusinessCM")
             {
                 return "DO";
             }
-            if (_CurrentFormName == "frmBusinessDR")
+            if (currentFormName == "frmBusinessDR")
             {
                 return "DR";
             }
-            if (_CurrentFormName == "frmBusinessQO")
+            if (currentFormName == "frmBusinessQO")
             {
                 return "QO";
             }
-            if (_CurrentFormName == "frmBusinessIA")
+            if (currentFormName == "frmBusinessIA")
             {
                 return "IA";
             }
-            if (_CurrentFormName == "frmBusinessCS")
+            if (currentFormName == "frmBusinessCS")
             {
                 return "CS";
             }
-            if (_CurrentFormName == "frmBusinessAS")
+            if (currentFormName == "frmBusinessAS")
             {
                 return "AS";
             }
-            if (_CurrentFormName == "frmBusinessRP")
+            if (currentFormName == "frmBusinessRP")
             {
                 return "RP";
             }
-            if (_CurrentFormName == "frmMemberExchange")
+            if (currentFormName == "frmMemberExchange")
             {
                 return "EX";
             }
@@ -122,10 +122,10 @@ namespace Server.DataAccess
         /// <param name="docDateFrom"></param>
         /// <param name="docDateTo"></param>
         /// <returns></returns>
-        public DataTable GetSummaryByParam(string _CurrentFormName, string docNo, string docTraderID, string WarehouseID, string personID, DateTime docDateFrom,
+        public DataTable GetSummaryByParam(string currentFormName, string docNo, string docTraderID, string WarehouseID, string personID, DateTime docDateFrom,
                                            DateTime docDateTo)
         {
-            string orderIDPrefix = GetOrderIDPrefixByCurrentFormName(_CurrentFormName);
+            string orderIDPrefix = GetOrderIDPrefixByCurrentFormName(currentFormName);
 
             StringBuilder sbWhere = new StringBuilder();
 
@@ -190,9 +190,9 @@ namespace Server.DataAccess
         /// <summary>
         /// Narrow search by a single number fragment within the prefix for the form.
         /// </summary>
-        public DataTable GetSummaryByParam(string _CurrentFormName, string docNos)
+        public DataTable GetSummaryByParam(string currentFormName, string docNos)
         {
-            string orderIDPrefix = GetOrderIDPrefixByCurrentFormName(_CurrentFormName);
+            string orderIDPrefix = GetOrderIDPrefixByCurrentFormName(currentFormName);
 
             StringBuilder sbWhere = new StringBuilder();
 
@@ -277,9 +277,9 @@ namespace Server.DataAccess
             return result != 0;
         }
 
-        protected override string GetNumber(SqlTransaction tran, string _CurrentFormName)
+        protected override string GetNumber(SqlTransaction tran, string currentFormName)
         {
-            string docNo = Core.DAL_Base.DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(_CurrentFormName));
+            string docNo = Core.DAL_Base.DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(currentFormName));
             return docNo;
         }
 
@@ -342,15 +342,15 @@ namespace Server.DataAccess
         public DataTable SelectBusiness( string content, string CurrentBusinessFormName) {
             // Defaults to "PO" for forms not listed; EI/ER forms look up purchase orders, DO/DR/PO
             // forms look up sales orders.
-            string sql = "PO";
+            string orderHeader = "PO";
             SqlProcedure cmd;
-            if (CurrentBusinessFormName == "frmBusinessEI" || CurrentBusinessFormName == "frmBusinessER") sql = "PO";
-            else if (CurrentBusinessFormName == "frmBusinessDO" || CurrentBusinessFormName == "frmBusinessDR" || CurrentBusinessFormName == "frmBusinessPO") sql = "SO";
+            if (CurrentBusinessFormName == "frmBusinessEI" || CurrentBusinessFormName == "frmBusinessER") orderHeader = "PO";
+            else if (CurrentBusinessFormName == "frmBusinessDO" || CurrentBusinessFormName == "frmBusinessDR" || CurrentBusinessFormName == "frmBusinessPO") orderHeader = "SO";
 
 
             cmd = SqlBuilder.BuildSqlProcedure("sp_GetDiff");
             cmd.AddParam("@OrderID", SqlDbType.NVarChar, content);
-            cmd.AddParam("@OrderHeader", SqlDbType.NVarChar, sql);
+            cmd.AddParam("@OrderHeader", SqlDbType.NVarChar, orderHeader);
             return DataProvider.Instance.GetTable(cmd.SqlCommand, "sp_GetDiff");
         }
 

@@ -134,7 +134,7 @@ namespace Server.DataAccess
         /// 进销存(按日期): per warehouse and goods, the stock before dateFrom, the quantities in and
         /// out within the period and the stock at dateTo, from the approved documents.
         /// </summary>
-        public static DataTable GetBalalceByDays(DateTime dateFrom, DateTime dateTo, string goodsID, string warehouses)
+        public static DataTable GetBalanceByDays(DateTime dateFrom, DateTime dateTo, string goodsID, string warehouses)
         {
             StringBuilder sql = new StringBuilder("SELECT H.WarehouseID,D.GoodsID,G.GoodsName,G.Specifications,G.Unit," +
                 "SUM(CASE WHEN Convert(varchar,H.HappenDay,112)<@DateFrom THEN D.Qty*H.IsAddStock ELSE 0 END) AS BeginQty," +

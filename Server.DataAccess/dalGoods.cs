@@ -86,7 +86,7 @@ namespace Server.DataAccess
         /// Any value other than "Goods" returns the service list, so a mistyped code silently
         /// yields services.
         /// </summary>
-        public DataTable GetCustomerByAttributeCodes(string attributeCodes, bool nameWithCode) {
+        public DataTable GetGoodsByAttributeCodes(string attributeCodes, bool nameWithCode) {
             StringBuilder condition;
             SqlCommandBase scb;
             if (attributeCodes == "Goods") {

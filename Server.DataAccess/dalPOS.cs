@@ -40,16 +40,16 @@ namespace Server.DataAccess
         /// Unknown form names get an empty prefix, so their numbers carry no type letters. The "PS"
         /// branch compares against the literal "PS", not a form name.
         /// </summary>
-        protected override string GetOrderIDPrefixByCurrentFormName(string _CurrentFormName) {
-            if (_CurrentFormName == "frmBusinessDO" || _CurrentFormName == "frmBusinessPOS"
-              || _CurrentFormName == "frmBusinessCM") {
+        protected override string GetOrderIDPrefixByCurrentFormName(string currentFormName) {
+            if (currentFormName == "frmBusinessDO" || currentFormName == "frmBusinessPOS"
+              || currentFormName == "frmBusinessCM") {
                 return "DO";
             }
-            else if (_CurrentFormName == "frmAccountAR") {
+            else if (currentFormName == "frmAccountAR") {
                 return "AR";
             }
 
-            else if (_CurrentFormName == "PS") {
+            else if (currentFormName == "PS") {
                 return "PS";
             }
 
@@ -62,22 +62,22 @@ namespace Server.DataAccess
         /// renamed by position, so the order of the concatenation must not change.
         /// </summary>
         public DataSet GetBusinessByKey(string docNo) {
-            string trace_sql = " select * from [tb_Business] " +
+            string summarySql = " select * from [tb_Business] " +
                                 "           where [OrderID]=@DocNo1 ";
             // Discount is Price/TagPrice rounded to 2 places; e.g. Price 80, TagPrice 100 gives
             // 0.80. A missing or non-positive TagPrice yields 1 instead of dividing by zero.
-            string bw_sql = " SELECT A.*,(case when B.TagPrice is null or B.TagPrice<=0 " +
+            string detailSql = " SELECT A.*,(case when B.TagPrice is null or B.TagPrice<=0 " +
                             " then 1 else cast(round(Price/B.TagPrice,2) as decimal(18, 2)) end) as Discount,B.GoodsName,isnull(B.TagPrice,0) as TagPrice,(isnull(B.TagPrice,0) * A.Qty) as TagAmount,B.Specifications,B.Unit,B.Color " +
                             " FROM tb_BusinessDetail A LEFT JOIN tb_Goods B ON A.GoodsID=B.GoodsID " +
                            "          where [OrderID]=@DocNo2 ORDER BY Queue ";
 
-            string sql = " select * from [tb_Account] where [ConnectedID]=@DocNo3  ";
+            string accountSql = " select * from [tb_Account] where [ConnectedID]=@DocNo3  ";
 
             // Selects payment lines through the account headers whose ConnectedID is this
             // document, reusing @DocNo3 from the previous statement.
-            string sql1 = " select * from [tb_AccountDetail] INNER JOIN tb_Account ON tb_AccountDetail.[OrderID] = tb_Account.[OrderID] where tb_Account.[ConnectedID]=@DocNo3 ORDER BY Queue ";
+            string accountDetailSql = " select * from [tb_AccountDetail] INNER JOIN tb_Account ON tb_AccountDetail.[OrderID] = tb_Account.[OrderID] where tb_Account.[ConnectedID]=@DocNo3 ORDER BY Queue ";
 
-            SqlCommandBase scb = SqlBuilder.BuildSqlCommandBase(trace_sql + bw_sql + sql + sql1);
+            SqlCommandBase scb = SqlBuilder.BuildSqlCommandBase(summarySql + detailSql + accountSql + accountDetailSql);
             // Each statement has its own parameter name, but all are bound to the same trimmed
             // document number. A null docNo throws here.
             scb.AddParam("@DocNo1", SqlDbType.VarChar, docNo.Trim());
@@ -97,8 +97,8 @@ namespace Server.DataAccess
         /// <summary>
         /// Runs inside the caller's transaction so the number is taken atomically with the save.
         /// </summary>
-        protected override string GetNumber(SqlTransaction tran, string _CurrentFormName) {
-            string _orderId = DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(_CurrentFormName));
+        protected override string GetNumber(SqlTransaction tran, string currentFormName) {
+            string _orderId = DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(currentFormName));
 
             return _orderId;
         }

@@ -347,7 +347,7 @@ namespace Tests
 
             DataRow stock = CommonData.SearchStock("WH01", "", "admin").Select("GoodsID='G0001'")[0];
             Assert.Equal(DataDictCache.GetStockBy("G0001", "WH01"), stock["Qty"]);
-            DataRow byDays = CommonData.GetBalalceByDays(today, today, "G0001", "WH01").Rows[0];
+            DataRow byDays = CommonData.GetBalanceByDays(today, today, "G0001", "WH01").Rows[0];
             Assert.True(ConvertEx.ToDecimal(byDays["OutQty"]) >= 3m);
             DataRow outstanding = CommonData.SearchOutstanding("AR", "C0001", today, today, "").Select("OrderID='" + docNo + "'")[0];
             Assert.Equal("DO", outstanding["OrderHeader"]);

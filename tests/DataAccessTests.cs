@@ -88,7 +88,7 @@ namespace Tests
             Assert.Single(dal.GetSummaryDataByAttributeCodes("商品", new DateTime(2024, 1, 1), new DateTime(2024, 1, 1), "Goods").Rows);
             Assert.Empty(dal.GetSummaryDataByAttributeCodes("商品", new DateTime(2024, 1, 2), DateTime.MinValue, "Goods").Rows);
             Assert.Empty(dal.GetSummaryDataByAttributeCodes("商品", DateTime.MinValue, DateTime.MinValue, "Service").Rows);
-            DataTable services = dal.GetCustomerByAttributeCodes("Service", false);
+            DataTable services = dal.GetGoodsByAttributeCodes("Service", false);
             Assert.Equal("SV001", services.Rows[0]["ServiceID"]);
         }
 

@@ -21,7 +21,7 @@ namespace Business.Security
     public class bllUser : bllBase
     {
         private TreeView _treeAuthority;
-        private Control _groupName; 
+        private Control _txtUserID; 
 
         //系统所有的权限项目
         private DataTable _AuthorityItem = null;
@@ -42,10 +42,10 @@ namespace Business.Security
         /// The tree and name control are needed by every tree method and by CreateSaveData. The
         /// parameterless constructor leaves them null.
         /// </summary>
-        public bllUser(TreeView treeAuthority, Control UserName)
+        public bllUser(TreeView treeAuthority, Control txtUserID)
             : this() {
             _treeAuthority = treeAuthority;
-            _groupName = UserName;
+            _txtUserID = txtUserID;
         }
 
         public void AddSummary(DataTable summary) {
@@ -79,7 +79,7 @@ namespace Business.Security
             int userMenuAuthValue = drForParent == null ? 0 : ConvertEx.ToInt(drForParent[TUserRole.Authorities]);
 
             //菜单的权限值(可以具有的权限)
-            int menuAuthor = miTag.FormAuthorities;
+            int menuAuthorities = miTag.FormAuthorities;
 
             //用户是否是系统管理员,管理员执行所有权限
             bool isAdmin = Loginer.CurrentUser.IsAdmin();
@@ -92,7 +92,7 @@ namespace Business.Security
                 if (authvalue == 0) continue;
 
                 //菜单权限包含权限项权限，且用户具有该权限
-                if ((authvalue & menuAuthor) == authvalue && (isAdmin || ((authvalue & userMenuAuthValue) == authvalue))) {
+                if ((authvalue & menuAuthorities) == authvalue && (isAdmin || ((authvalue & userMenuAuthValue) == authvalue))) {
                     string authName = drItem["AuthorityName"].ToString();
 
                     // A custom name for this menu and value replaces the default item name.
@@ -170,7 +170,7 @@ namespace Business.Security
             AuthNodeTag myTag = node.Tag as AuthNodeTag;
 
             // The user key is taken from the name control's text at save time.
-            newRow[TUserRole.UserID] = _groupName.Text;
+            newRow[TUserRole.UserID] = _txtUserID.Text;
             newRow[TUserRole.AuthorityID] = myTag.AuthID;
 
             //菜单权限项
@@ -542,10 +542,10 @@ namespace Business.Security
         /// </summary>
         public DataSet CreateSaveData(DataSet currentBusiness) {
             DataSet saveChanges = new DataSet();
-            DataTable currenInfo = currentBusiness.Tables[0];
+            DataTable userTable = currentBusiness.Tables[0];
 
             //新的状态
-            DataRowState newRowState = currenInfo.Rows[0].RowState;
+            DataRowState newRowState = userTable.Rows[0].RowState;
 
             // AcceptChanges drops the Added/Modified flag, so it was read before. The copy then
             // gets the flag back to be saved as an insert or update.
@@ -562,14 +562,14 @@ namespace Business.Security
             DataTable auths = this.GetGroupAuthorityChanges(currentBusiness.Tables[1]).Copy();
 
             //查询里的菜单名设置
-            DataTable drCustomerName = _FormTagCustomName.GetChanges();
+            DataTable tagNameChanges = _FormTagCustomName.GetChanges();
 
             saveChanges.Tables.Add(saveData);
             // The changes method never returns null, so the clone branch is not taken.
             saveChanges.Tables.Add(auths == null ? currentBusiness.Tables[1].Clone() : auths);
             // Custom names are sent only if edited. Otherwise an empty table with the same schema
             // goes instead.
-            saveChanges.Tables.Add(drCustomerName == null ? _FormTagCustomName.Clone() : drCustomerName);
+            saveChanges.Tables.Add(tagNameChanges == null ? _FormTagCustomName.Clone() : tagNameChanges);
 
             return saveChanges;
         }
@@ -610,8 +610,8 @@ namespace Business.Security
         /// <summary>
         /// 删除用户及权限
         /// </summary>
-        public bool DeleteUserByKey(string UserName) {
-            return new dalUser(Loginer.CurrentUser).DeleteUserByKey(UserName);
+        public bool DeleteUserByKey(string userID) {
+            return new dalUser(Loginer.CurrentUser).DeleteUserByKey(userID);
         }
 
         public bool SaveGroup(DataSet save) {
@@ -650,7 +650,7 @@ namespace Business.Security
         /// <param name="pwd">新密码</param>
         /// <returns>操作是否成功</returns>
         public bool ModifyPasswordDirect(string userID, string pwd) {
-            return dalUser.ModifyPwdDirectory(userID, pwd);
+            return dalUser.ModifyPwdDirect(userID, pwd);
         }
 
         #endregion

@@ -110,7 +110,7 @@ namespace Core.DAL_Base
             return GetTable("SELECT * FROM tb_MyUser WHERE UserID=@UserID", TUser.__TableName, userID);
         }
 
-        public static bool ModifyPwdDirectory(string userID, string pwd)
+        public static bool ModifyPwdDirect(string userID, string pwd)
         {
             SqlCommandBase cmd = SqlBuilder.BuildSqlCommandBase("UPDATE tb_MyUser SET Password=@Password WHERE UserID=@UserID");
             cmd.AddParam("@Password", SqlDbType.NVarChar, pwd);
