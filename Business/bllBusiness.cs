@@ -92,14 +92,14 @@ namespace Business
             IniFile myIni = new IniFile(System.Windows.Forms.Application.StartupPath + "\\Config.ini");
 
             //添加默认仓库
-            if (("," + Loginer.CurrentUser.Warehouses + ",").IndexOf("," + myIni.IniReadValue("Option", "DefaultWarehouse").ToString() + ",") > -1 || Loginer.CurrentUser.IsAdmin())
+            if (("," + Loginer.CurrentUser.Warehouses + ",").IndexOf("," + myIni.IniReadValue("Option", "DefaultWarehouse") + ",") > -1 || Loginer.CurrentUser.IsAdmin())
                 dr[tb_Business.WarehouseID] = myIni.IniReadValue("Option", "DefaultWarehouse");
             else//如果不是默认仓库，则设置到用户权限首位上
             {
                 // When the default is not allowed, the first warehouse in the user's list is used;
                 // an empty list leaves WarehouseID unset.
                 string[] arrayWarehouse = Loginer.CurrentUser.Warehouses.Split(',');
-                if (arrayWarehouse[0].ToString() != "") dr[tb_Business.WarehouseID] = arrayWarehouse[0].ToString();
+                if (arrayWarehouse[0] != "") dr[tb_Business.WarehouseID] = arrayWarehouse[0];
             }
         }
 
@@ -151,17 +151,12 @@ namespace Business
         /// </summary>
         public override string PaymentBusiness(DataRow summaryRow, DataRow resultDataRow)
         {
-            string orderID = ConvertEx.ToString(summaryRow[tb_Business.OrderID]);
-            string result = new dalBusiness(Loginer.CurrentUser).PaymentBusiness(summaryRow, resultDataRow);
-           
-            return result;
+            return new dalBusiness(Loginer.CurrentUser).PaymentBusiness(summaryRow, resultDataRow);
         }
 
         public override string AddNewTrader(DataRow Row)
         {
-            string result = new dalBusiness(Loginer.CurrentUser).AddNewTrader(Row);
-
-            return result;
+            return new dalBusiness(Loginer.CurrentUser).AddNewTrader(Row);
         }
 
         /// <summary>

@@ -35,8 +35,7 @@ namespace Business
         /// </summary>
         public override DataSet GetBusinessByKey(string keyValue, bool resetCurrent)
         {
-            dalPOS dalPOSs = new dalPOS(Common.Loginer.CurrentUser);
-            DataSet set = dalPOSs.GetBusinessByKey(keyValue);
+            DataSet set = new dalPOS(Common.Loginer.CurrentUser).GetBusinessByKey(keyValue);
             this.SetNumericDefaultValue(set);
             if (resetCurrent)
                 this._CurrentBusiness = set;
@@ -45,8 +44,7 @@ namespace Business
 
         public bool CheckNoExists(string keyValue)
         {
-            dalPOS dalPOSs = new dalPOS(Common.Loginer.CurrentUser);
-            return (dalPOSs as dalBasePOS).CheckNoExists(keyValue);
+            return new dalPOS(Common.Loginer.CurrentUser).CheckNoExists(keyValue);
         }
        
         /// <summary>
@@ -71,7 +69,7 @@ namespace Business
             // Wrapping both sides in commas makes only whole IDs match. For example, with
             // Warehouses "W01,W02" and a default of "W0", ",W01,W02," does not contain ",W0,".
             // Admins get the default whatever their list holds.
-            if (("," + Loginer.CurrentUser.Warehouses + ",").IndexOf("," + InF.IniReadValue("Option", "DefaultWarehouse").ToString() + ",") > -1 || Loginer.CurrentUser.IsAdmin())
+            if (("," + Loginer.CurrentUser.Warehouses + ",").IndexOf("," + InF.IniReadValue("Option", "DefaultWarehouse") + ",") > -1 || Loginer.CurrentUser.IsAdmin())
             {
                 row[tb_Business.WarehouseID] = InF.IniReadValue("Option", "DefaultWarehouse");
             }
@@ -81,9 +79,9 @@ namespace Business
                 // left unset.
                 string[] warehouseArr = Loginer.CurrentUser.Warehouses.Split(',');
 
-                if (warehouseArr[0].ToString() != "")
+                if (warehouseArr[0] != "")
                 {
-                    row[tb_Business.WarehouseID] = warehouseArr[0].ToString();
+                    row[tb_Business.WarehouseID] = warehouseArr[0];
                 }
             }
 
@@ -103,10 +101,9 @@ namespace Business
         public override string ApprovalBusiness(DataRow summaryRow)
         {
             string orderID = ConvertEx.ToString(summaryRow[tb_Business.OrderID]);
-            dalPOS dalPOSs = new dalPOS(Common.Loginer.CurrentUser);
             // The summary row is updated only when the returned message contains the success text.
             // Otherwise the row is left as it was and the message is returned to the caller.
-            string result = (dalPOSs as dalBasePOS).ApprovalBusiness(orderID, "Y", Loginer.CurrentUser.UserID, DateTime.Now);
+            string result = new dalPOS(Common.Loginer.CurrentUser).ApprovalBusiness(orderID, "Y", Loginer.CurrentUser.UserID, DateTime.Now);
             if (result.IndexOf("成功") > -1)
             {
                 summaryRow["AppDate"] = DateTime.Now;
@@ -140,8 +137,7 @@ namespace Business
       
         public override SaveResult Save(DataSet saveData)
         {
-            dalPOS dalPOSs = new dalPOS(Common.Loginer.CurrentUser);
-            return (dalPOSs as dalBasePOS).Update(saveData, _CurrentFormName);
+            return new dalPOS(Common.Loginer.CurrentUser).Update(saveData, _CurrentFormName);
         }
 
         public string CurrentFormName
@@ -157,9 +153,7 @@ namespace Business
         /// </summary>
         public DataSet GetReportData(string OrderID)
         {
-            dalPOS dalPOSs = new dalPOS(Common.Loginer.CurrentUser);
-            DataSet set = dalPOSs.GetReportData(OrderID);
-            return set;
+            return new dalPOS(Common.Loginer.CurrentUser).GetReportData(OrderID);
 
         }
       

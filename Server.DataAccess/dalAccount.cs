@@ -151,9 +151,7 @@ namespace Server.DataAccess
                 cmd.AddParam("@DocNo", SqlDbType.NVarChar, docNo ?? string.Empty);
             if (docTraderID != string.Empty)
                 cmd.AddParam("@TraderID", SqlDbType.NVarChar, docTraderID ?? string.Empty);
-            DataTable dt = DataProvider.Instance.GetTable(cmd.SqlCommand, tb_Account.__TableName);
-
-            return dt;
+            return DataProvider.Instance.GetTable(cmd.SqlCommand, tb_Account.__TableName);
         }
 
         /// <summary>
@@ -200,8 +198,7 @@ namespace Server.DataAccess
             cmd.AddParam("@DocNo2", SqlDbType.VarChar, docNo.Trim());
             cmd.AddParam("@DocNo3", SqlDbType.VarChar, docNo.Trim());
 
-            int result = DataProvider.Instance.ExecuteNoQuery(cmd.SqlCommand);
-            return result != 0;
+            return DataProvider.Instance.ExecuteNoQuery(cmd.SqlCommand) != 0;
         }
 
         /// <summary>
@@ -210,8 +207,7 @@ namespace Server.DataAccess
         /// </summary>
         protected override string GetNumber(SqlTransaction tran, string currentFormName)
         {
-            string docNo = Core.DAL_Base.DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(currentFormName));
-            return docNo;
+            return Core.DAL_Base.DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(currentFormName));
         }
 
         /// <summary>
@@ -243,7 +239,6 @@ namespace Server.DataAccess
             StringBuilder sbsql = new StringBuilder();
             // Column aliases are the captions shown in the pop-up grid.
             sbsql.Append("SELECT OrderID as 单据编号,ConnectedID as 合同号,TraderID as 来往单位,HappenDay as 单据日期,Amount as 金额,AppFlag as 状态  FROM tb_Account WHERE 1=1 ");
-            string sql;
             SqlCommandBase cmd;
 
             if (content != "") sbsql.Append(" AND OrderID like '%'+@Content+'%'");
@@ -253,8 +248,7 @@ namespace Server.DataAccess
             if (CurrentBusinessFormName == "frmBusinessPO") sbsql.Append(" AND OrderID like '%SO%'");
             sbsql.Append(" ORDER BY OrderID ");
                         
-            sql = sbsql.ToString();
-            cmd = SqlBuilder.BuildSqlCommandBase(sql);
+            cmd = SqlBuilder.BuildSqlCommandBase(sbsql.ToString());
             if (content != "") cmd.AddParam("@Content", SqlDbType.NVarChar, content ?? string.Empty);
             return DataProvider.Instance.GetTable(cmd.SqlCommand, tb_Account.__TableName);
         }

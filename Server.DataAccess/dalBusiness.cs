@@ -182,9 +182,7 @@ namespace Server.DataAccess
             // rows.
             if (!isAdmin)
                 cmd.AddParam("@Warehouses", SqlDbType.NVarChar, Loginer.CurrentUser.Warehouses ?? string.Empty);
-            DataTable dt = DataProvider.Instance.GetTable(cmd.SqlCommand, tb_Business.__TableName);
-
-            return dt;
+            return DataProvider.Instance.GetTable(cmd.SqlCommand, tb_Business.__TableName);
         }
 
         /// <summary>
@@ -216,9 +214,7 @@ namespace Server.DataAccess
                 cmd.AddParam("@DocNos", SqlDbType.NVarChar, docNos ?? string.Empty);
             if (!isAdmin)
                 cmd.AddParam("@Warehouses", SqlDbType.NVarChar, Loginer.CurrentUser.Warehouses ?? string.Empty);
-            DataTable dt = DataProvider.Instance.GetTable(cmd.SqlCommand, tb_Business.__TableName);
-
-            return dt;
+            return DataProvider.Instance.GetTable(cmd.SqlCommand, tb_Business.__TableName);
         }
 
 
@@ -273,14 +269,12 @@ namespace Server.DataAccess
             cmd.AddParam("@DocNo3", SqlDbType.VarChar, docNo.Trim());
             cmd.AddParam("@DocNo4", SqlDbType.VarChar, docNo.Trim());
 
-            int result = DataProvider.Instance.ExecuteNoQuery(cmd.SqlCommand);
-            return result != 0;
+            return DataProvider.Instance.ExecuteNoQuery(cmd.SqlCommand) != 0;
         }
 
         protected override string GetNumber(SqlTransaction tran, string currentFormName)
         {
-            string docNo = Core.DAL_Base.DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(currentFormName));
-            return docNo;
+            return Core.DAL_Base.DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(currentFormName));
         }
 
         /// <summary>
@@ -292,7 +286,7 @@ namespace Server.DataAccess
         {
             // "AS" documents use the package report procedure; an empty OrderID skips Substring,
             // but a one-character one throws.
-            if (OrderID != "" && OrderID.Substring(0, 2).ToString() == "AS")
+            if (OrderID != "" && OrderID.Substring(0, 2) == "AS")
             {
                 SqlProcedure sp = SqlBuilder.BuildSqlProcedure("sp_RptBusiness_Package");
                 sp.AddParam("@OrderID", SqlDbType.VarChar, OrderID.Trim());

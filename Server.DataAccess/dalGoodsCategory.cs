@@ -40,7 +40,6 @@ namespace Server.DataAccess
         {
             StringBuilder sbsql = new StringBuilder();
             sbsql.Append("SELECT * FROM tb_GoodsCategory WHERE 1=1 ");
-            string sql;
             SqlCommandBase cmd;
 
             if (CategoryName != "") sbsql.Append(" AND CategoryName like '%'+@CategoryName+'%'");
@@ -49,8 +48,7 @@ namespace Server.DataAccess
             if (ParentId != "") sbsql.Append(" AND ParentId like '%'+@ParentId+'%'");
          
             sbsql.Append(" ORDER BY ParentId ");
-            sql = sbsql.ToString();
-            cmd = SqlBuilder.BuildSqlCommandBase(sql);
+            cmd = SqlBuilder.BuildSqlCommandBase(sbsql.ToString());
             if (CategoryName != "") cmd.AddParam("@CategoryName", SqlDbType.NVarChar, CategoryName ?? string.Empty);
             if (ParentId != "") cmd.AddParam("@ParentId", SqlDbType.NVarChar, ParentId ?? string.Empty);
             return DataProvider.Instance.GetTable(cmd.SqlCommand, tb_GoodsCategory.__TableName);

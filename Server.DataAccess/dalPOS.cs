@@ -98,9 +98,7 @@ namespace Server.DataAccess
         /// Runs inside the caller's transaction so the number is taken atomically with the save.
         /// </summary>
         protected override string GetNumber(SqlTransaction tran, string currentFormName) {
-            string _orderId = DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(currentFormName));
-
-            return _orderId;
+            return DocNoTool.GetNumber(tran, GetOrderIDPrefixByCurrentFormName(currentFormName));
         }
 
         /// <summary>

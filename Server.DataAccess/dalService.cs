@@ -50,7 +50,6 @@ namespace Server.DataAccess
         {
             StringBuilder sbsql = new StringBuilder();
             sbsql.Append("SELECT * FROM tb_Service WHERE 1=1 ");
-            string sql;
             SqlCommandBase cmd;
             // Both filters are substring matches; an empty value skips its filter, and no filters
             // return the whole table.
@@ -59,8 +58,7 @@ namespace Server.DataAccess
 
             sbsql.Append(" ORDER BY ServiceID ");
 
-            sql = sbsql.ToString();
-            cmd = SqlBuilder.BuildSqlCommandBase(sql);
+            cmd = SqlBuilder.BuildSqlCommandBase(sbsql.ToString());
             if (ServiceID != "") cmd.AddParam("@ServiceID", SqlDbType.NVarChar, ServiceID ?? string.Empty);
             if (ServiceName != "") cmd.AddParam("@ServiceName", SqlDbType.NVarChar, ServiceName ?? string.Empty);
             return DataProvider.Instance.GetTable(cmd.SqlCommand, tb_Service.__TableName);

@@ -4,7 +4,6 @@
 # "N passed, N failed". Exits non-zero on any failure.
 set -u
 cd "$(dirname "$0")/.."
-root=$(pwd)
 export MONO_IOMAP=all
 nuget=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 port=${TEST_SQL_PORT:-14331}

@@ -49,8 +49,7 @@ namespace Business.Security
         }
 
         public void AddSummary(DataTable summary) {
-            DataRow newRow = summary.NewRow();
-            summary.Rows.Add(newRow);
+            summary.Rows.Add(summary.NewRow());
         }
 
         /// <summary>
@@ -491,9 +490,7 @@ namespace Business.Security
             list.Items.Clear();
 
             foreach (DataRow row in users.Rows) {
-                string salerName = string.Empty;
-
-                ItemObject item = new ItemObject(row[TUser.UserName].ToString() + salerName, row);
+                ItemObject item = new ItemObject(row[TUser.UserName].ToString(), row);
                 list.Items.Add(item);
             }
         }

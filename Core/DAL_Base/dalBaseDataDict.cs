@@ -111,8 +111,7 @@ namespace Core.DAL_Base
         public virtual bool CheckNoExists(string keyValue)
         {
             AssertTableName();
-            object count = DataProvider.Instance.ExecuteScalar(KeyCommand("SELECT COUNT(*) FROM [" + _TableName + "] WHERE [" + _KeyName + "]=@Key", keyValue).SqlCommand);
-            return Convert.ToInt32(count) > 0;
+            return Convert.ToInt32(DataProvider.Instance.ExecuteScalar(KeyCommand("SELECT COUNT(*) FROM [" + _TableName + "] WHERE [" + _KeyName + "]=@Key", keyValue).SqlCommand)) > 0;
         }
 
         /// <summary>The key of another record whose fieldName holds fieldValue, or "".</summary>
