@@ -344,9 +344,9 @@ namespace Business
                     _Authority.Columns.Add("AuthorityValue", typeof(int));
                     _Authority.Columns.Add("AuthorityName", typeof(string));
                     // AuthorityValue grows with the level of access: 0 none, 1 browse, 2 edit.
-                    _Authority.Rows.Add(0, "[无]");
-                    _Authority.Rows.Add(1, "浏览");
-                    _Authority.Rows.Add(2, "编辑");
+                    _Authority.Rows.Add((int)AuthCodeType.Invalid, "[无]");
+                    _Authority.Rows.Add((int)AuthCodeType.View, "浏览");
+                    _Authority.Rows.Add((int)AuthCodeType.Manage, "编辑");
                 }
                 return _Authority;
             }
@@ -613,8 +613,8 @@ namespace Business
                     // GradeValue values are powers of two (1, 4096, 8192). TraderType links each
                     // grade to a CustomerAttributes code.
                     _TraderGrade.Rows.Add("VIP/会员", 1, "VIP");
-                    _TraderGrade.Rows.Add("零售客户", 4096, "CUS");
-                    _TraderGrade.Rows.Add("批发客户", 8192, "CUS");
+                    _TraderGrade.Rows.Add("零售客户", (int)TraderGradeOptions.零售商, "CUS");
+                    _TraderGrade.Rows.Add("批发客户", (int)TraderGradeOptions.代理商, "CUS");
                 }
                 return _TraderGrade;
             }
@@ -646,7 +646,7 @@ namespace Business
                     if (newlyRow.Table.TableName == "tb_Trader" && drNew.Table.Columns.Contains("TraderType") && ConvertEx.ToString(drNew["TraderType"]) == "")
                     {
                         if (ConvertEx.ToInt(newlyRow["TraderGrade"]) == 1024) drNew["TraderType"] = "SPL";
-                        else if (ConvertEx.ToInt(newlyRow["TraderGrade"]) == 2048 || ConvertEx.ToInt(newlyRow["TraderGrade"]) == 4096 || ConvertEx.ToInt(newlyRow["TraderGrade"]) == 8192 || ConvertEx.ToInt(newlyRow["TraderGrade"]) == 16384)
+                        else if (ConvertEx.ToInt(newlyRow["TraderGrade"]) == 2048 || ConvertEx.ToInt(newlyRow["TraderGrade"]) == (int)TraderGradeOptions.零售商 || ConvertEx.ToInt(newlyRow["TraderGrade"]) == (int)TraderGradeOptions.代理商 || ConvertEx.ToInt(newlyRow["TraderGrade"]) == (int)TraderGradeOptions.经销商)
                             drNew["TraderType"] = "CUS";
                         else drNew["TraderType"] = "VIP";
                     }

@@ -66,10 +66,10 @@ namespace Library
         }
 
         /// <summary>
-        /// The user may do the action (a bit of AuthCodeType: 1 add, 2 edit, 4 delete, 8 approve,
-        /// 16 un-approve, 32 print, 64 export ...) when the form offers it (its menu item's
-        /// FormAuthorities) and the user holds it (TUserRole.Authorities); an admin holds every
-        /// right. A form opened without a menu item offers every right.
+        /// The user may do the action (a bit of tb_MyAuthorityItem.AuthorityValue: 1 add, 2 edit,
+        /// 4 delete, 8 approve, 16 un-approve, 32 print, 64 export ...) when the form offers it
+        /// (its menu item's FormAuthorities) and the user holds it (TUserRole.Authorities); an admin
+        /// holds every right. A form opened without a menu item offers every right.
         /// </summary>
         public virtual bool ButtonAuthorized(int authorityValue)
         {

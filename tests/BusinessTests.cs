@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002's bll classes called as the forms and their bases call them, logged in as the seeded
+    /// The Business bll classes called as the forms and their bases call them, logged in as the seeded
     /// administrator, against the SQL Server stand-in. Where the data-dictionary form base
     /// refreshes the cache after a save or delete, the tests make the same call.
     /// </summary>

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>007's dal classes, called as the bll calls them, against the SQL Server stand-in.</summary>
+    /// <summary>The Server.DataAccess dal classes, called as the bll calls them, against the SQL Server stand-in.</summary>
     public class DataAccessTests
     {
         public DataAccessTests()

@@ -133,8 +133,8 @@ namespace Core.BLL_Base
         /// <summary>Names of trader grades that an Excel sheet may hold instead of the number.</summary>
         private static readonly Dictionary<string, int> TraderGradeNames = new Dictionary<string, int>
         {
-            { "铁牌会员", 1 }, { "VIP/会员", 1 }, { "供应商", 1024 }, { "零售客户", 4096 }, { "批发客户", 8192 },
-            { "零售商", 4096 }, { "代理商", 8192 }, { "经销商", 16384 }
+            { "铁牌会员", 1 }, { "VIP/会员", 1 }, { "供应商", 1024 }, { "零售客户", (int)TraderGradeOptions.零售商 }, { "批发客户", (int)TraderGradeOptions.代理商 },
+            { "零售商", (int)TraderGradeOptions.零售商 }, { "代理商", (int)TraderGradeOptions.代理商 }, { "经销商", (int)TraderGradeOptions.经销商 }
         };
 
         /// <summary>
