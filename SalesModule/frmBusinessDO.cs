@@ -628,7 +628,7 @@ namespace SalesModule
         }
         protected override bool DoSearchSummary()
         {
-            DataTable dtbSummary = ((bllBusiness)_BLL).GetSummaryByParam(this.txt_DocNo.Text, ConvertEx.ToString(this.txt_CustomerID.EditValue), null,
+            DataTable dtbSummary = ((bllBusiness)_BLL).GetSummaryByParam(this.txt_DocNo.Text, ConvertEx.ToString(this.txt_CustomerID.EditValue), ConvertEx.ToString(this.txt_Warehouse.EditValue),
                 ConvertEx.ToString(this.txt_Salesman.EditValue), this.txt_DocDateFrom.DateTime, this.txt_DocDateTo.DateTime);
 
             this.DoBindingSummaryGrid(dtbSummary);
@@ -867,11 +867,12 @@ namespace SalesModule
             {
                 if (gvDetail.GetRowCellValue(i, "GoodsID").ToString().Trim() != "")
                 {
-                    gvDetail.SetRowCellValue(i, colD_Discount, ConvertEx.ToDecimal(labDiscount.Text) > 0 ? ConvertEx.ToDecimal(labDiscount.Text) : 1);
+                    decimal discount = ConvertEx.ToDecimal(labDiscount.Text) > 0 ? ConvertEx.ToDecimal(labDiscount.Text) : 1;
+                    gvDetail.SetRowCellValue(i, colD_Discount, discount);
                     decimal TagPrice = Common.ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_TagPrice));
-                    gvDetail.SetRowCellValue(i, colD_Price, ConvertEx.ToDecimal(labDiscount.Text) * TagPrice);
+                    gvDetail.SetRowCellValue(i, colD_Price, discount * TagPrice);
                     decimal Qty = Common.ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_Qty));
-                    gvDetail.SetRowCellValue(i, colD_Amount, Qty * ConvertEx.ToDecimal(labDiscount.Text) * TagPrice);
+                    gvDetail.SetRowCellValue(i, colD_Amount, Qty * discount * TagPrice);
                 }
 
             }

@@ -2141,11 +2141,12 @@ namespace SalesModule
             {
                 if (gvDetail.GetRowCellValue(i, "GoodsID").ToString().Trim() != "")
                 {
-                    gvDetail.SetRowCellValue(i, colD_Discount, ConvertEx.ToDecimal(labDiscount.Text));
+                    decimal discount = ConvertEx.ToDecimal(labDiscount.Text) > 0 ? ConvertEx.ToDecimal(labDiscount.Text) : 1;
+                    gvDetail.SetRowCellValue(i, colD_Discount, discount);
                     decimal tagPrice = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_TagPrice));
-                    gvDetail.SetRowCellValue(i, colD_Price, ConvertEx.ToDecimal(labDiscount.Text) * tagPrice);
+                    gvDetail.SetRowCellValue(i, colD_Price, discount * tagPrice);
                     decimal qty = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_Qty));
-                    gvDetail.SetRowCellValue(i, colD_Amount, qty * ConvertEx.ToDecimal(labDiscount.Text) * tagPrice);
+                    gvDetail.SetRowCellValue(i, colD_Amount, qty * discount * tagPrice);
                 }
             }
         }

@@ -606,7 +606,7 @@ namespace SalesModule
 		protected override bool DoSearchSummary()
 		{
 			//调用业务对象方法，返回数据集
-            DataTable dtSummaryList = ((bllBusiness)this._BLL).GetSummaryByParam(this.txt_DocNo.Text, Common.ConvertEx.ToString(this.txt_CustomerID.EditValue), null, ConvertEx.ToString(this.txt_Salesman.EditValue), this.txt_DocDateFrom.DateTime, this.txt_DocDateTo.DateTime);            
+            DataTable dtSummaryList = ((bllBusiness)this._BLL).GetSummaryByParam(this.txt_DocNo.Text, Common.ConvertEx.ToString(this.txt_CustomerID.EditValue), ConvertEx.ToString(this.txt_Warehouse.EditValue), ConvertEx.ToString(this.txt_Salesman.EditValue), this.txt_DocDateFrom.DateTime, this.txt_DocDateTo.DateTime);            
 			//数据源绑定到界面上
 			base.DoBindingSummaryGrid(dtSummaryList);
 

@@ -13,6 +13,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Library;
 using Main;
 using SalesModule;
@@ -236,6 +237,19 @@ namespace Tests
             GridView found = (GridView)Find<GridControl>(deliveries, "gcSummary").MainView;
             Assert.True(found.LocateByDisplayText(0, found.Columns["OrderID"], docNo) >= 0);
             Assert.Equal(GridControl.InvalidRowHandle, found.LocateByDisplayText(0, found.Columns["OrderID"], orderNo));
+            Assert.True(Found(form, "WH01", docNo));
+            Assert.False(Found(form, "WH09", docNo));
+        }
+
+        /// <summary>Whether the form's search panel, filtered by the warehouse, finds the document.</summary>
+        private static bool Found(Form form, string warehouse, string docNo)
+        {
+            XtraTabControl pages = Find<XtraTabControl>(form, "tcBusiness");
+            pages.SelectedTabPage = pages.TabPages[0];
+            Find<BaseEdit>(form, "txt_Warehouse").EditValue = warehouse;
+            Assert.Empty(Run(Find<SimpleButton>(form, "btnQuery").PerformClick));
+            GridView found = (GridView)Find<GridControl>(form, "gcSummary").MainView;
+            return found.LocateByDisplayText(0, found.Columns["OrderID"], docNo) >= 0;
         }
 
         [Fact]
@@ -268,6 +282,10 @@ namespace Tests
                 dialog.Controls.OfType<TextBox>().Single().Text = "G0001\r\n6900000000001";
                 dialog.Controls.OfType<Button>().Single().PerformClick();
             }));
+            // A customer code that the dictionary does not hold leaves the line at full price.
+            Editor(form, "TraderID").EditValue = "C9999";
+            Assert.Equal(100m, ConvertEx.ToDecimal(((GridView)Find<GridControl>(form, "gcDetail").MainView).GetDataRow(0)["Price"]));
+            Editor(form, "TraderID").EditValue = "C0001";
             Assert.Empty(Click(form, "btnSave"));
             line = Assert.Single(Lines(DocNo(form)).Rows.Cast<DataRow>());
             Assert.Equal(2m, ConvertEx.ToDecimal(line["Qty"]));
@@ -294,6 +312,8 @@ namespace Tests
             DataRow line = Assert.Single(Lines(docNo).Rows.Cast<DataRow>());
             Assert.Equal("SV001", line["GoodsID"]);
             Assert.Equal(100m, ConvertEx.ToDecimal(line["Amount"]));
+            Assert.True(Found(form, "WH01", docNo));
+            Assert.False(Found(form, "WH09", docNo));
         }
 
         [Fact]
@@ -374,6 +394,9 @@ namespace Tests
             Assert.Equal(stock - 2, Business.DataDictCache.GetStockBy("G0001", warehouse));
             // The next sale starts without the member's discount.
             Scan(form, "6900000000001");
+            Assert.Equal(100m, ConvertEx.ToDecimal(((DataTable)Find<GridControl>(form, "gcDetail").DataSource).Rows[0]["Price"]));
+            // A customer code that the dictionary does not hold leaves the line at full price.
+            Editor(form, "TraderID").EditValue = "C9999";
             Assert.Equal(100m, ConvertEx.ToDecimal(((DataTable)Find<GridControl>(form, "gcDetail").DataSource).Rows[0]["Price"]));
             // A customer imported without a discount of its own buys at full price.
             DataTable sheet = new DataTable();
