@@ -863,11 +863,11 @@ namespace SalesModule
         /// </summary>
         private void UpdateDiscount()
         {
+            decimal discount = ConvertEx.ToDecimal(labDiscount.Text) > 0 ? ConvertEx.ToDecimal(labDiscount.Text) : 1;
             for (int i = 0; i < gvDetail.RowCount; i++)
             {
                 if (gvDetail.GetRowCellValue(i, "GoodsID").ToString().Trim() != "")
                 {
-                    decimal discount = ConvertEx.ToDecimal(labDiscount.Text) > 0 ? ConvertEx.ToDecimal(labDiscount.Text) : 1;
                     gvDetail.SetRowCellValue(i, colD_Discount, discount);
                     decimal TagPrice = Common.ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_TagPrice));
                     gvDetail.SetRowCellValue(i, colD_Price, discount * TagPrice);
